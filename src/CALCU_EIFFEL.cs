@@ -1,0 +1,1141 @@
+#pragma warning disable 109
+
+namespace root_cluster {
+    [global::EiffelSoftware.Runtime.CA.EIFFEL_NAME_ATTRIBUTE("CALCU_EIFFEL")]
+    [global::System.Serializable]
+    public partial class CALCU_EIFFEL : global::System.Windows.Forms.Form, global::EiffelSoftware.Library.Base.Kernel.Any {
+        /// <summary>
+        /// agregar_numero_a_text_box
+        /// </summary>
+        /// <param name="sender">
+        /// <para>sender</para>
+        /// </param>
+        /// <param name="args">
+        /// <para>args</para>
+        /// </param>
+        public virtual void agregar_numero_a_text_box([global::System.Runtime.InteropServices.InAttribute()] object sender, [global::System.Runtime.InteropServices.InAttribute()] global::System.EventArgs args) {
+            // Handler shared by all ten digit buttons. It appends the clicked button's caption to
+            // the expression box. For example, the box holds "12", the user presses "3", and the
+            // box now shows "123".
+            global::System.Windows.Forms.Button btn;
+            global::EiffelSoftware.Library.Base.Kernel.String.String_8 operacion_actual;
+            // The precondition state is saved on entry and restored at the single exit below. Any
+            // new return path must restore it as well.
+            global::System.Boolean saved_precondition = global::EiffelSoftware.Runtime.ISE_RUNTIME.save_supplier_precondition(this.GetType());
+            // sender is cast with "as", so a sender that is not a Button leaves btn null instead
+            // of throwing here.
+            btn = ((global::System.Windows.Forms.Button) ((sender as global::System.Windows.Forms.Button)));
+            // The non-void check runs only when precondition checking is enabled for this type.
+            // When it is disabled, a null btn instead fails later, when its Text is read.
+            if (global::EiffelSoftware.Runtime.ISE_RUNTIME.is_assertion_checked(this.GetType(), global::EiffelSoftware.Runtime.Enums.ASSERTION_LEVEL_ENUM.la_require, saved_precondition)) {
+                global::EiffelSoftware.Runtime.ISE_RUNTIME.in_assertion = true;
+                if (btn == null) {
+                    global::EiffelSoftware.Runtime.ISE_RUNTIME.in_assertion = false;
+                    // Precondition violation tagged "non_void_btn". The in_assertion flag is
+                    // cleared first so that the raise is not treated as happening inside an
+                    // assertion.
+                    global::EiffelSoftware.Runtime.ISE_RUNTIME.raise_code(7, "non_void_btn");
+                }
+                global::EiffelSoftware.Runtime.ISE_RUNTIME.in_assertion = false;
+            }
+            {
+                // The box text is copied into a fresh Eiffel string. Appending then changes the
+                // copy, and the box only sees the result when its Text is assigned.
+                global::EiffelSoftware.Library.Base.Kernel.String.String_8 _local20_1 =  (new global::EiffelSoftware.Library.Base.Kernel.String.Impl.String_8());
+                ((global::EiffelSoftware.Library.Base.Kernel.String.ReadableString_8) _local20_1).MakeFromCil(((global::System.Windows.Forms.TextBox) (txt_formula)).Text);
+                global::EiffelSoftware.Runtime.ISE_RUNTIME.check_invariant(((global::System.Object) (_local20_1)), false);
+                if (_local20_1 is global::System.ValueType) _local20_1 = (global::EiffelSoftware.Library.Base.Kernel.String.String_8) global::EiffelSoftware.Runtime.ISE_RUNTIME.twin(_local20_1);
+                operacion_actual = _local20_1;
+            }
+            global::EiffelSoftware.Library.Base.Kernel.String.String_8 _local20_3 = operacion_actual;
+            global::EiffelSoftware.Runtime.ISE_RUNTIME.check_invariant(((global::System.Object) (operacion_actual)), true);
+            global::EiffelSoftware.Library.Base.Kernel.String.String_8 _local20_2 = operacion_actual;
+            global::EiffelSoftware.Library.Base.Kernel.String.ReadableString_8 _local20_4 =  (new global::EiffelSoftware.Library.Base.Kernel.String.Impl.String_8());
+            _local20_4.MakeFromCil(((global::System.Windows.Forms.ButtonBase) (btn)).Text);
+            global::EiffelSoftware.Runtime.ISE_RUNTIME.check_invariant(((global::System.Object) (_local20_4)), false);
+            if (_local20_4 is global::System.ValueType) _local20_4 = (global::EiffelSoftware.Library.Base.Kernel.String.ReadableString_8) global::EiffelSoftware.Runtime.ISE_RUNTIME.twin(_local20_4);
+            // The digit is appended with no separator, so pressing several digits in a row builds
+            // one multi-digit operand.
+            _local20_2.Append(_local20_4);
+            global::EiffelSoftware.Runtime.ISE_RUNTIME.check_invariant(((global::System.Object) (_local20_3)), false);
+            {
+                global::System.Windows.Forms.TextBox txt = ((global::System.Windows.Forms.TextBox) (txt_formula));
+                global::EiffelSoftware.Library.Base.Kernel.String.String_8 _local20_6 = operacion_actual;
+                global::EiffelSoftware.Runtime.ISE_RUNTIME.check_invariant(((global::System.Object) (operacion_actual)), true);
+                object _local20_5 = ((global::EiffelSoftware.Library.Base.Kernel.String.ReadableStringGeneral)operacion_actual).ToCil();
+                global::EiffelSoftware.Runtime.ISE_RUNTIME.check_invariant(((global::System.Object) (_local20_6)), false);
+                // Writing Text back replaces the whole box content. That is what makes the
+                // read-only box show the new expression.
+                txt.Text = (string) (object) (_local20_5);
+            }
+            global::EiffelSoftware.Runtime.ISE_RUNTIME.restore_supplier_precondition(saved_precondition); return;
+        }
+
+
+        /// <summary>
+        /// agregar_simbolo_operacion
+        /// </summary>
+        /// <param name="sender">
+        /// <para>sender</para>
+        /// </param>
+        /// <param name="args">
+        /// <para>args</para>
+        /// </param>
+        public virtual void agregar_simbolo_operacion([global::System.Runtime.InteropServices.InAttribute()] object sender, [global::System.Runtime.InteropServices.InAttribute()] global::System.EventArgs args) {
+            // Handler shared by the four operator buttons. It appends " op ", with one space
+            // before and one after the symbol. For example, "12" becomes "12 + ".
+            global::System.Windows.Forms.Button btn;
+            global::EiffelSoftware.Library.Base.Kernel.String.String_8 operacion_actual;
+            global::System.Boolean saved_precondition = global::EiffelSoftware.Runtime.ISE_RUNTIME.save_supplier_precondition(this.GetType());
+            btn = ((global::System.Windows.Forms.Button) ((sender as global::System.Windows.Forms.Button)));
+            if (global::EiffelSoftware.Runtime.ISE_RUNTIME.is_assertion_checked(this.GetType(), global::EiffelSoftware.Runtime.Enums.ASSERTION_LEVEL_ENUM.la_require, saved_precondition)) {
+                global::EiffelSoftware.Runtime.ISE_RUNTIME.in_assertion = true;
+                if (btn == null) {
+                    global::EiffelSoftware.Runtime.ISE_RUNTIME.in_assertion = false;
+                    global::EiffelSoftware.Runtime.ISE_RUNTIME.raise_code(7, "non_void_btn");
+                }
+                global::EiffelSoftware.Runtime.ISE_RUNTIME.in_assertion = false;
+            }
+            {
+                // The same copy-modify-write pattern is used as in the digit handler. The box is
+                // updated only once, at the end.
+                global::EiffelSoftware.Library.Base.Kernel.String.String_8 _local21_1 =  (new global::EiffelSoftware.Library.Base.Kernel.String.Impl.String_8());
+                ((global::EiffelSoftware.Library.Base.Kernel.String.ReadableString_8) _local21_1).MakeFromCil(((global::System.Windows.Forms.TextBox) (txt_formula)).Text);
+                global::EiffelSoftware.Runtime.ISE_RUNTIME.check_invariant((object)(_local21_1), false);
+                if (_local21_1 is global::System.ValueType) _local21_1 = (global::EiffelSoftware.Library.Base.Kernel.String.String_8) global::EiffelSoftware.Runtime.ISE_RUNTIME.twin(_local21_1);
+                operacion_actual = _local21_1;
+            }
+            global::EiffelSoftware.Library.Base.Kernel.String.String_8 _local21_3 =  operacion_actual;
+            global::EiffelSoftware.Runtime.ISE_RUNTIME.check_invariant((object)(operacion_actual), true);
+            global::EiffelSoftware.Library.Base.Kernel.String.String_8 _local21_2 =  operacion_actual;
+            global::EiffelSoftware.Library.Base.Kernel.String.Impl.String_8 espacio_antes =  (new global::EiffelSoftware.Library.Base.Kernel.String.Impl.String_8());
+            espacio_antes.MakeFromCil(" ");
+            // The leading space separates the first operand from the symbol.
+            _local21_2.Append((global::EiffelSoftware.Library.Base.Kernel.String.ReadableString_8) espacio_antes);
+            global::EiffelSoftware.Runtime.ISE_RUNTIME.check_invariant((object)(_local21_3), false);
+            global::EiffelSoftware.Library.Base.Kernel.String.String_8 _local21_5 = operacion_actual;
+            global::EiffelSoftware.Runtime.ISE_RUNTIME.check_invariant(((global::System.Object) (operacion_actual)), true);
+            global::EiffelSoftware.Library.Base.Kernel.String.String_8 _local21_4 = operacion_actual;
+            global::EiffelSoftware.Library.Base.Kernel.String.ReadableString_8 _local21_6 =  (new global::EiffelSoftware.Library.Base.Kernel.String.Impl.String_8());
+            _local21_6.MakeFromCil(((global::System.Windows.Forms.ButtonBase) (btn)).Text);
+            global::EiffelSoftware.Runtime.ISE_RUNTIME.check_invariant((object)(_local21_6), false);
+            if (_local21_6 is global::System.ValueType) _local21_6 = (global::EiffelSoftware.Library.Base.Kernel.String.ReadableString_8) global::EiffelSoftware.Runtime.ISE_RUNTIME.twin(_local21_6);
+            // The symbol is taken from the button caption, so the caption text is exactly what the
+            // expression contains. Changing a caption changes the operator that is parsed.
+            _local21_4.Append(_local21_6);
+            global::EiffelSoftware.Runtime.ISE_RUNTIME.check_invariant((object)(_local21_5), false);
+            global::EiffelSoftware.Library.Base.Kernel.String.String_8 _local21_7 = operacion_actual;
+            global::EiffelSoftware.Runtime.ISE_RUNTIME.check_invariant(((global::System.Object) (operacion_actual)), true);
+            global::EiffelSoftware.Library.Base.Kernel.String.String_8 _local21_8 = operacion_actual;
+            global::EiffelSoftware.Library.Base.Kernel.String.Impl.String_8 espacio_despues =  (new global::EiffelSoftware.Library.Base.Kernel.String.Impl.String_8());
+            espacio_despues.MakeFromCil(" ");
+            // The trailing space means the next digit starts a new token. The result is a "num1 op
+            // num2" layout with single spaces.
+            _local21_8.Append((global::EiffelSoftware.Library.Base.Kernel.String.ReadableString_8) espacio_despues);
+            global::EiffelSoftware.Runtime.ISE_RUNTIME.check_invariant((object)(_local21_7), false);
+            {
+                global::System.Windows.Forms.TextBox txt = ((global::System.Windows.Forms.TextBox) (txt_formula));
+                global::EiffelSoftware.Library.Base.Kernel.String.String_8 _local21_10 = operacion_actual;
+                global::EiffelSoftware.Runtime.ISE_RUNTIME.check_invariant((object)(operacion_actual), true);
+                object _local21_9 = ((global::EiffelSoftware.Library.Base.Kernel.String.ReadableStringGeneral)operacion_actual).ToCil();
+                global::EiffelSoftware.Runtime.ISE_RUNTIME.check_invariant((object)(_local21_10), false);
+                // Nothing stops a second operator from being appended. Pressing "+" twice gives
+                // "12 +  + ", and that input is rejected later by the equals handler.
+                txt.Text = (string) (object) (_local21_9);
+            }
+            global::EiffelSoftware.Runtime.ISE_RUNTIME.restore_supplier_precondition(saved_precondition); return;
+        }
+
+
+        /// <summary>
+        /// initialize_components
+        /// </summary>
+        public virtual void initialize_components() {
+            // Builds every control, places it, wires its handlers and adds it to the form. It must
+            // run before Application.Run so the form appears fully populated.
+            global::System.Boolean saved_precondition = global::EiffelSoftware.Runtime.ISE_RUNTIME.save_supplier_precondition(this.GetType());
+            {
+                global::System.ComponentModel.Container _local24_1 =  (new global::System.ComponentModel.Container());
+                components = ((global::System.ComponentModel.Container) _local24_1);
+            }
+            {
+                global::System.Windows.Forms.TextBox _local24_2 =  (new global::System.Windows.Forms.TextBox());
+                txt_formula = ((global::System.Windows.Forms.TextBox) _local24_2);
+            }
+            {
+                global::System.Windows.Forms.Label _local24_3 =  (new global::System.Windows.Forms.Label());
+                lbl_formula = ((global::System.Windows.Forms.Label) _local24_3);
+            }
+            {
+                global::System.Windows.Forms.Button _local24_4 =  (new global::System.Windows.Forms.Button());
+                btn_igual = ((global::System.Windows.Forms.Button) _local24_4);
+            }
+            {
+                global::System.Windows.Forms.Button _local24_5 =  (new global::System.Windows.Forms.Button());
+                btn_borrar = ((global::System.Windows.Forms.Button) _local24_5);
+            }
+            {
+                // The ten digit slots are indexed by the digit value. Index 0 holds the "0" button
+                // and index 9 holds the "9" button.
+                global::System.Windows.Forms.Button[] _local24_6 = new global::System.Windows.Forms.Button[10];
+                lista_botones = ((global::System.Windows.Forms.Button[]) (_local24_6));
+            }
+            {
+                // The four operator slots are, in order, "+", "-", "*" and "/".
+                global::System.Windows.Forms.Button[] _local24_7 = new global::System.Windows.Forms.Button[4];
+                lista_btns_operaciones = ((global::System.Windows.Forms.Button[]) (_local24_7));
+            }
+            {
+                global::EiffelSoftware.Library.Base.Kernel.String.Impl.String_8 texto = new global::EiffelSoftware.Library.Base.Kernel.String.Impl.String_8();
+                texto.MakeFromCil("CALCU_EIFFEL");
+                global::EiffelSoftware.Runtime.ISE_RUNTIME.check_invariant((object)(texto), true);
+                object _local24_9 = ((global::EiffelSoftware.Library.Base.Kernel.String.ReadableStringGeneral)texto).ToCil();
+                global::EiffelSoftware.Runtime.ISE_RUNTIME.check_invariant((object)(texto), false);
+                Text = (string) (object) (_local24_9);
+            }
+            {
+                // Base font metrics of 5 by 13 are used for autoscaling the hard-coded positions
+                // below.
+                AutoScaleBaseSize = new global::System.Drawing.Size(5, 13);
+            }
+            {
+                // The client area is 250 by 230. Every control position below is chosen to fit
+                // within it.
+                ClientSize = new global::System.Drawing.Size(250, 230);
+            }
+            {
+                global::System.Drawing.Point[] _local24_11 =  (new global::System.Drawing.Point[1]);
+                _local24_11[0] =  (new global::System.Drawing.Point(8, 10));
+                lbl_formula.Location = ((global::System.Drawing.Point) _local24_11[0]);
+            }
+            {
+                global::System.Windows.Forms.Label _local24_13 = lbl_formula;
+                global::EiffelSoftware.Library.Base.Kernel.String.Impl.String_8 texto = new global::EiffelSoftware.Library.Base.Kernel.String.Impl.String_8();
+                texto.MakeFromCil("OPERACIÓN:");
+                global::EiffelSoftware.Runtime.ISE_RUNTIME.check_invariant((object)(texto), true);
+                object _local24_15 = ((global::EiffelSoftware.Library.Base.Kernel.String.ReadableStringGeneral)texto).ToCil();
+                global::EiffelSoftware.Runtime.ISE_RUNTIME.check_invariant((object)(texto), false);
+                _local24_13.Text = (string) (object) (_local24_15);
+            }
+            {
+                lbl_formula.Size = new global::System.Drawing.Size(155, 20);
+            }
+            {
+                global::System.Drawing.Point[] _local24_19 =  (new global::System.Drawing.Point[1]);
+                _local24_19[0] =  (new global::System.Drawing.Point(8, 28));
+                txt_formula.Location = ((global::System.Drawing.Point) _local24_19[0]);
+            }
+            {
+                txt_formula.TabIndex = 0;
+            }
+            {
+                txt_formula.Size = new global::System.Drawing.Size(150, 25);
+            }
+            {
+                // The box is read-only, so the expression can only be built with the buttons. That
+                // keeps its text in the spaced form the parser receives.
+                txt_formula.ReadOnly = true;
+            }
+            {
+                global::System.Drawing.Point[] _local24_24 =  (new global::System.Drawing.Point[1]);
+                _local24_24[0] =  (new global::System.Drawing.Point(165, 28));
+                btn_borrar.Location = ((global::System.Drawing.Point) _local24_24[0]);
+            }
+            {
+                btn_borrar.Size = new global::System.Drawing.Size(80, 25);
+            }
+            {
+                global::System.Windows.Forms.Button _local24_29 = btn_borrar;
+                global::EiffelSoftware.Library.Base.Kernel.String.Impl.String_8 texto = new global::EiffelSoftware.Library.Base.Kernel.String.Impl.String_8();
+                texto.MakeFromCil("BORRAR");
+                global::EiffelSoftware.Runtime.ISE_RUNTIME.check_invariant((object)(texto), true);
+                object _local24_31 = ((global::EiffelSoftware.Library.Base.Kernel.String.ReadableStringGeneral)texto).ToCil();
+                global::EiffelSoftware.Runtime.ISE_RUNTIME.check_invariant((object)(texto), false);
+                _local24_29.Text = (string) (object) (_local24_31);
+            }
+            {
+                global::System.Windows.Forms.Button _local24_33 = btn_borrar;
+                // The clear button is wired to empty the box.
+                _local24_33.Click += (new global::System.EventHandler(limpiar_operacion));
+            }
+            {
+                // The zero button sits alone on the bottom row at x 8, next to the equals button.
+                lista_botones[0] = (new global::System.Windows.Forms.Button());
+            }
+            {
+                global::System.Drawing.Point[] _local24_36 =  (new global::System.Drawing.Point[1]);
+                _local24_36[0] =  (new global::System.Drawing.Point(8, 180));
+                lista_botones[0].Location = ((global::System.Drawing.Point) _local24_36[0]);
+            }
+            {
+                global::System.Windows.Forms.Button _local24_38 = lista_botones[0];
+                global::EiffelSoftware.Library.Base.Kernel.String.Impl.String_8 texto = new global::EiffelSoftware.Library.Base.Kernel.String.Impl.String_8();
+                texto.MakeFromCil("0");
+                global::EiffelSoftware.Runtime.ISE_RUNTIME.check_invariant((object)(texto), true);
+                object _local24_40 = ((global::EiffelSoftware.Library.Base.Kernel.String.ReadableStringGeneral)texto).ToCil();
+                global::EiffelSoftware.Runtime.ISE_RUNTIME.check_invariant((object)(texto), false);
+                _local24_38.Text = (string) (object) (_local24_40);
+            }
+            {
+                lista_botones[1] = (new global::System.Windows.Forms.Button());
+            }
+            {
+                global::System.Drawing.Point[] _local24_43 =  (new global::System.Drawing.Point[1]);
+                _local24_43[0] =  (new global::System.Drawing.Point(8, 60));
+                // The digits 1 to 9 form a three-by-three grid. The columns are at x 8, 48 and 88,
+                // 40 pixels apart, and the rows are at y 60, 100 and 140.
+                lista_botones[1].Location = ((global::System.Drawing.Point) _local24_43[0]);
+            }
+            {
+                global::System.Windows.Forms.Button _local24_45 = lista_botones[1];
+                global::EiffelSoftware.Library.Base.Kernel.String.Impl.String_8 texto = new global::EiffelSoftware.Library.Base.Kernel.String.Impl.String_8();
+                texto.MakeFromCil("1");
+                global::EiffelSoftware.Runtime.ISE_RUNTIME.check_invariant((object)(texto), true);
+                object _local24_47 = ((global::EiffelSoftware.Library.Base.Kernel.String.ReadableStringGeneral)texto).ToCil();
+                global::EiffelSoftware.Runtime.ISE_RUNTIME.check_invariant((object)(texto), false);
+                _local24_45.Text = (string) (object) (_local24_47);
+            }
+            {
+                lista_botones[2] = (new global::System.Windows.Forms.Button());
+            }
+            {
+                global::System.Drawing.Point[] _local24_50 =  (new global::System.Drawing.Point[1]);
+                _local24_50[0] =  (new global::System.Drawing.Point(48, 60));
+                lista_botones[2].Location = ((global::System.Drawing.Point) _local24_50[0]);
+            }
+            {
+                global::System.Windows.Forms.Button _local24_52 = lista_botones[2];
+                global::EiffelSoftware.Library.Base.Kernel.String.Impl.String_8 texto = new global::EiffelSoftware.Library.Base.Kernel.String.Impl.String_8();
+                texto.MakeFromCil("2");
+                global::EiffelSoftware.Runtime.ISE_RUNTIME.check_invariant((object)(texto), true);
+                object _local24_54 = ((global::EiffelSoftware.Library.Base.Kernel.String.ReadableStringGeneral)texto).ToCil();
+                global::EiffelSoftware.Runtime.ISE_RUNTIME.check_invariant((object)(texto), false);
+                _local24_52.Text = (string) (object) (_local24_54);
+            }
+            {
+                lista_botones[3] = (new global::System.Windows.Forms.Button());
+            }
+            {
+                global::System.Drawing.Point[] _local24_57 =  (new global::System.Drawing.Point[1]);
+                _local24_57[0] =  (new global::System.Drawing.Point(88, 60));
+                lista_botones[3].Location = ((global::System.Drawing.Point) _local24_57[0]);
+            }
+            {
+                global::System.Windows.Forms.Button _local24_59 = lista_botones[3];
+                global::EiffelSoftware.Library.Base.Kernel.String.Impl.String_8 texto = new global::EiffelSoftware.Library.Base.Kernel.String.Impl.String_8();
+                texto.MakeFromCil("3");
+                global::EiffelSoftware.Runtime.ISE_RUNTIME.check_invariant((object)(texto), true);
+                object _local24_61 = ((global::EiffelSoftware.Library.Base.Kernel.String.ReadableStringGeneral)texto).ToCil();
+                global::EiffelSoftware.Runtime.ISE_RUNTIME.check_invariant((object)(texto), false);
+                _local24_59.Text = (string) (object) (_local24_61);
+            }
+            {
+                lista_botones[4] = (new global::System.Windows.Forms.Button());
+            }
+            {
+                global::System.Drawing.Point[] _local24_64 =  (new global::System.Drawing.Point[1]);
+                _local24_64[0] =  (new global::System.Drawing.Point(8, 100));
+                lista_botones[4].Location = ((global::System.Drawing.Point) _local24_64[0]);
+            }
+            {
+                global::System.Windows.Forms.Button _local24_66 = lista_botones[4];
+                global::EiffelSoftware.Library.Base.Kernel.String.Impl.String_8 texto = new global::EiffelSoftware.Library.Base.Kernel.String.Impl.String_8();
+                texto.MakeFromCil("4");
+                global::EiffelSoftware.Runtime.ISE_RUNTIME.check_invariant((object)(texto), true);
+                object _local24_68 = ((global::EiffelSoftware.Library.Base.Kernel.String.ReadableStringGeneral)texto).ToCil();
+                global::EiffelSoftware.Runtime.ISE_RUNTIME.check_invariant((object)(texto), false);
+                _local24_66.Text = (string) (object) (_local24_68);
+            }
+            {
+                lista_botones[5] = (new global::System.Windows.Forms.Button());
+            }
+            {
+                global::System.Drawing.Point[] _local24_71 =  (new global::System.Drawing.Point[1]);
+                _local24_71[0] =  (new global::System.Drawing.Point(48, 100));
+                lista_botones[5].Location = ((global::System.Drawing.Point) _local24_71[0]);
+            }
+            {
+                global::System.Windows.Forms.Button _local24_73 = lista_botones[5];
+                global::EiffelSoftware.Library.Base.Kernel.String.Impl.String_8 texto = new global::EiffelSoftware.Library.Base.Kernel.String.Impl.String_8();
+                texto.MakeFromCil("5");
+                global::EiffelSoftware.Runtime.ISE_RUNTIME.check_invariant((object)(texto), true);
+                object _local24_75 = ((global::EiffelSoftware.Library.Base.Kernel.String.ReadableStringGeneral)texto).ToCil();
+                global::EiffelSoftware.Runtime.ISE_RUNTIME.check_invariant((object)(texto), false);
+                _local24_73.Text = (string) (object) (_local24_75);
+            }
+            {
+                lista_botones[6] = (new global::System.Windows.Forms.Button());
+            }
+            {
+                global::System.Drawing.Point[] _local24_78 =  (new global::System.Drawing.Point[1]);
+                _local24_78[0] =  (new global::System.Drawing.Point(88, 100));
+                lista_botones[6].Location = ((global::System.Drawing.Point) _local24_78[0]);
+            }
+            {
+                global::System.Windows.Forms.Button _local24_80 = lista_botones[6];
+                global::EiffelSoftware.Library.Base.Kernel.String.Impl.String_8 texto = new global::EiffelSoftware.Library.Base.Kernel.String.Impl.String_8();
+                texto.MakeFromCil("6");
+                global::EiffelSoftware.Runtime.ISE_RUNTIME.check_invariant((object)(texto), true);
+                object _local24_82 = ((global::EiffelSoftware.Library.Base.Kernel.String.ReadableStringGeneral)texto).ToCil();
+                global::EiffelSoftware.Runtime.ISE_RUNTIME.check_invariant((object)(texto), false);
+                _local24_80.Text = (string) (object) (_local24_82);
+            }
+            {
+                lista_botones[7] = (new global::System.Windows.Forms.Button());
+            }
+            {
+                global::System.Drawing.Point[] _local24_85 =  (new global::System.Drawing.Point[1]);
+                _local24_85[0] =  (new global::System.Drawing.Point(8, 140));
+                lista_botones[7].Location = ((global::System.Drawing.Point) _local24_85[0]);
+            }
+            {
+                global::System.Windows.Forms.Button _local24_87 = lista_botones[7];
+                global::EiffelSoftware.Library.Base.Kernel.String.Impl.String_8 texto = new global::EiffelSoftware.Library.Base.Kernel.String.Impl.String_8();
+                texto.MakeFromCil("7");
+                global::EiffelSoftware.Runtime.ISE_RUNTIME.check_invariant((object)(texto), true);
+                object _local24_89 = ((global::EiffelSoftware.Library.Base.Kernel.String.ReadableStringGeneral)texto).ToCil();
+                global::EiffelSoftware.Runtime.ISE_RUNTIME.check_invariant((object)(texto), false);
+                _local24_87.Text = (string) (object) (_local24_89);
+            }
+            {
+                lista_botones[8] = (new global::System.Windows.Forms.Button());
+            }
+            {
+                global::System.Drawing.Point[] _local24_92 =  (new global::System.Drawing.Point[1]);
+                _local24_92[0] =  (new global::System.Drawing.Point(48, 140));
+                lista_botones[8].Location = ((global::System.Drawing.Point) _local24_92[0]);
+            }
+            {
+                global::System.Windows.Forms.Button _local24_94 = lista_botones[8];
+                global::EiffelSoftware.Library.Base.Kernel.String.Impl.String_8 texto = new global::EiffelSoftware.Library.Base.Kernel.String.Impl.String_8();
+                texto.MakeFromCil("8");
+                global::EiffelSoftware.Runtime.ISE_RUNTIME.check_invariant((object)(texto), true);
+                object _local24_96 = ((global::EiffelSoftware.Library.Base.Kernel.String.ReadableStringGeneral)texto).ToCil();
+                global::EiffelSoftware.Runtime.ISE_RUNTIME.check_invariant((object)(texto), false);
+                _local24_94.Text = (string) (object) (_local24_96);
+            }
+            {
+                lista_botones[9] = (new global::System.Windows.Forms.Button());
+            }
+            {
+                global::System.Drawing.Point[] _local24_99 =  (new global::System.Drawing.Point[1]);
+                _local24_99[0] =  (new global::System.Drawing.Point(88, 140));
+                lista_botones[9].Location = ((global::System.Drawing.Point) _local24_99[0]);
+            }
+            {
+                global::System.Windows.Forms.Button _local24_101 = lista_botones[9];
+                global::EiffelSoftware.Library.Base.Kernel.String.Impl.String_8 texto = new global::EiffelSoftware.Library.Base.Kernel.String.Impl.String_8();
+                texto.MakeFromCil("9");
+                global::EiffelSoftware.Runtime.ISE_RUNTIME.check_invariant((object)(texto), true);
+                object _local24_103 = ((global::EiffelSoftware.Library.Base.Kernel.String.ReadableStringGeneral)texto).ToCil();
+                global::EiffelSoftware.Runtime.ISE_RUNTIME.check_invariant((object)(texto), false);
+                _local24_101.Text = (string) (object) (_local24_103);
+            }
+            {
+                int temp3;
+                // This loop runs only after all ten slots have been created above. Running it
+                // earlier would hit null entries in lista_botones.
+                for (temp3 = 0; (temp3 != 10); temp3++) {
+                    // Each 30-pixel button sits on the 40-pixel grid, which leaves a 10-pixel gap
+                    // between buttons.
+                    lista_botones[(temp3)].Size = new global::System.Drawing.Size(30, 30);
+                    global::System.Windows.Forms.Button _local24_108 = lista_botones[(temp3)];
+                    // Every digit button shares one handler, which reads the caption of the button
+                    // that was clicked.
+                    _local24_108.Click += (new global::System.EventHandler(agregar_numero_a_text_box));
+                }
+            }
+            {
+                lista_btns_operaciones[0] = (new global::System.Windows.Forms.Button());
+            }
+            {
+                global::System.Drawing.Point[] _local24_111 =  (new global::System.Drawing.Point[1]);
+                // The operators sit in a fourth column at x 128. Their rows are y 60, 100, 140 and
+                // 180, so "/" lines up with the bottom row.
+                _local24_111[0] =  (new global::System.Drawing.Point(128, 60));
+                lista_btns_operaciones[0].Location = ((global::System.Drawing.Point) _local24_111[0]);
+            }
+            {
+                global::System.Windows.Forms.Button _local24_113 = lista_btns_operaciones[0];
+                global::EiffelSoftware.Library.Base.Kernel.String.Impl.String_8 texto = new global::EiffelSoftware.Library.Base.Kernel.String.Impl.String_8();
+                texto.MakeFromCil("+");
+                global::EiffelSoftware.Runtime.ISE_RUNTIME.check_invariant((object)(texto), true);
+                object _local24_115 = ((global::EiffelSoftware.Library.Base.Kernel.String.ReadableStringGeneral)texto).ToCil();
+                global::EiffelSoftware.Runtime.ISE_RUNTIME.check_invariant((object)(texto), false);
+                _local24_113.Text = (string) (object) (_local24_115);
+            }
+            {
+                lista_btns_operaciones[1] = (new global::System.Windows.Forms.Button());
+            }
+            {
+                global::System.Drawing.Point[] _local24_118 =  (new global::System.Drawing.Point[1]);
+                _local24_118[0] =  (new global::System.Drawing.Point(128, 100));
+                lista_btns_operaciones[1].Location = ((global::System.Drawing.Point) _local24_118[0]);
+            }
+            {
+                global::System.Windows.Forms.Button _local24_120 = lista_btns_operaciones[1];
+                global::EiffelSoftware.Library.Base.Kernel.String.Impl.String_8 texto = new global::EiffelSoftware.Library.Base.Kernel.String.Impl.String_8();
+                texto.MakeFromCil("-");
+                global::EiffelSoftware.Runtime.ISE_RUNTIME.check_invariant((object)(texto), true);
+                object _local24_122 = ((global::EiffelSoftware.Library.Base.Kernel.String.ReadableStringGeneral)texto).ToCil();
+                global::EiffelSoftware.Runtime.ISE_RUNTIME.check_invariant((object)(texto), false);
+                _local24_120.Text = (string) (object) (_local24_122);
+            }
+            {
+                lista_btns_operaciones[2] = (new global::System.Windows.Forms.Button());
+            }
+            {
+                global::System.Drawing.Point[] _local24_125 =  (new global::System.Drawing.Point[1]);
+                _local24_125[0] =  (new global::System.Drawing.Point(128, 140));
+                lista_btns_operaciones[2].Location = ((global::System.Drawing.Point) _local24_125[0]);
+            }
+            {
+                global::System.Windows.Forms.Button _local24_127 = lista_btns_operaciones[2];
+                global::EiffelSoftware.Library.Base.Kernel.String.Impl.String_8 texto = new global::EiffelSoftware.Library.Base.Kernel.String.Impl.String_8();
+                texto.MakeFromCil("*");
+                global::EiffelSoftware.Runtime.ISE_RUNTIME.check_invariant((object)(texto), true);
+                object _local24_129 = ((global::EiffelSoftware.Library.Base.Kernel.String.ReadableStringGeneral)texto).ToCil();
+                global::EiffelSoftware.Runtime.ISE_RUNTIME.check_invariant((object)(texto), false);
+                _local24_127.Text = (string) (object) (_local24_129);
+            }
+            {
+                lista_btns_operaciones[3] = (new global::System.Windows.Forms.Button());
+            }
+            {
+                global::System.Drawing.Point[] _local24_132 =  (new global::System.Drawing.Point[1]);
+                _local24_132[0] =  (new global::System.Drawing.Point(128, 180));
+                lista_btns_operaciones[3].Location = ((global::System.Drawing.Point) _local24_132[0]);
+            }
+            {
+                global::System.Windows.Forms.Button _local24_134 = lista_btns_operaciones[3];
+                global::EiffelSoftware.Library.Base.Kernel.String.Impl.String_8 texto = new global::EiffelSoftware.Library.Base.Kernel.String.Impl.String_8();
+                texto.MakeFromCil("/");
+                global::EiffelSoftware.Runtime.ISE_RUNTIME.check_invariant((object)(texto), true);
+                object _local24_136 = ((global::EiffelSoftware.Library.Base.Kernel.String.ReadableStringGeneral)texto).ToCil();
+                global::EiffelSoftware.Runtime.ISE_RUNTIME.check_invariant((object)(texto), false);
+                _local24_134.Text = (string) (object) (_local24_136);
+            }
+            {
+                int temp4;
+                // Like the digit loop, this one needs all four operator slots filled first.
+                for (temp4 = 0; (temp4 != 4); temp4++) {
+                    lista_btns_operaciones[(temp4)].Size = new global::System.Drawing.Size(30, 30);
+                    global::System.Windows.Forms.Button _local24_139 = lista_btns_operaciones[(temp4)];
+                    _local24_139.Click += (new global::System.EventHandler(agregar_simbolo_operacion));
+                }
+            }
+            {
+                global::System.Drawing.Point[] _local24_141 =  (new global::System.Drawing.Point[1]);
+                _local24_141[0] =  (new global::System.Drawing.Point(48, 180));
+                // The equals button starts at x 48 and is 70 wide, so it ends at x 118. That is
+                // just before the "/" button at x 128.
+                btn_igual.Location = ((global::System.Drawing.Point) _local24_141[0]);
+            }
+            {
+                btn_igual.Size = new global::System.Drawing.Size(70, 30);
+            }
+            {
+                btn_igual.TabIndex = 1;
+            }
+            {
+                global::System.Windows.Forms.Button _local24_150 = btn_igual;
+                global::EiffelSoftware.Library.Base.Kernel.String.Impl.String_8 texto = new global::EiffelSoftware.Library.Base.Kernel.String.Impl.String_8();
+                texto.MakeFromCil("=");
+                global::EiffelSoftware.Runtime.ISE_RUNTIME.check_invariant((object)(texto), true);
+                object _local24_152 = ((global::EiffelSoftware.Library.Base.Kernel.String.ReadableStringGeneral)texto).ToCil();
+                global::EiffelSoftware.Runtime.ISE_RUNTIME.check_invariant((object)(texto), false);
+                _local24_150.Text = (string) (object) (_local24_152);
+            }
+            {
+                global::System.Windows.Forms.Button _local24_155 =  btn_igual;
+                // The equals button is wired to evaluate the expression that is in the box.
+                _local24_155.Click += (new global::System.EventHandler(realizar_operacion));
+            }
+            {
+                global::System.Windows.Forms.Control.ControlCollection _local24_157 = Controls;
+                // Controls are only shown once they are added to the form's collection. A button
+                // that is created but not added stays invisible.
+                _local24_157.Add(((global::System.Windows.Forms.Control) ((global::System.Windows.Forms.TextBox) txt_formula)));
+            }
+            {
+                global::System.Windows.Forms.Control.ControlCollection _local24_160 = Controls;
+                _local24_160.Add(((global::System.Windows.Forms.Control) ((global::System.Windows.Forms.Label) lbl_formula)));
+            }
+            {
+                global::System.Windows.Forms.Control.ControlCollection _local24_163 = Controls;
+                _local24_163.Add(((global::System.Windows.Forms.Control) ((global::System.Windows.Forms.Button) btn_igual)));
+            }
+            {
+                global::System.Windows.Forms.Control.ControlCollection _local24_166 = Controls;
+                _local24_166.Add(((global::System.Windows.Forms.Control) ((global::System.Windows.Forms.Button) btn_borrar)));
+            }
+            {
+                int temp5;
+                // The loop bounds of 10 and 4 match the array lengths allocated above. The bounds
+                // and the array sizes have to change together.
+                for (temp5 = 0; (temp5 != 10); temp5++) {
+                    global::System.Windows.Forms.Control.ControlCollection _local24_169 = Controls;
+                    _local24_169.Add(((global::System.Windows.Forms.Control) ((global::System.Windows.Forms.Button) lista_botones[(temp5)])));
+                }
+            }
+            {
+                int temp6;
+                for (temp6 = 0; (temp6 != 4); temp6++) {
+                    global::System.Windows.Forms.Control.ControlCollection _local24_172 = Controls;
+                    _local24_172.Add(((global::System.Windows.Forms.Control) ((global::System.Windows.Forms.Button) lista_btns_operaciones[(temp6)])));
+                }
+            }
+            global::EiffelSoftware.Runtime.ISE_RUNTIME.restore_supplier_precondition(saved_precondition); return;
+        }
+
+
+        /// <summary>
+        /// limpiar_operacion
+        /// </summary>
+        /// <param name="sender">
+        /// <para>sender</para>
+        /// </param>
+        /// <param name="args">
+        /// <para>args</para>
+        /// </param>
+        public virtual void limpiar_operacion([global::System.Runtime.InteropServices.InAttribute()] object sender, [global::System.Runtime.InteropServices.InAttribute()] global::System.EventArgs args) {
+            // The clear handler empties the box so the next digit starts a fresh expression.
+            global::System.Boolean saved_precondition = global::EiffelSoftware.Runtime.ISE_RUNTIME.save_supplier_precondition(this.GetType());
+            {
+                global::System.Windows.Forms.TextBox txt =  txt_formula;
+                global::EiffelSoftware.Library.Base.Kernel.String.Impl.String_8 texto = new global::EiffelSoftware.Library.Base.Kernel.String.Impl.String_8();
+                texto.MakeFromCil("");
+                global::EiffelSoftware.Runtime.ISE_RUNTIME.check_invariant((object)(texto), true);
+                object _local28_2 = ((global::EiffelSoftware.Library.Base.Kernel.String.ReadableStringGeneral)texto).ToCil();
+                global::EiffelSoftware.Runtime.ISE_RUNTIME.check_invariant((object)(texto), false);
+                txt.Text = (string) (object) (_local28_2);
+            }
+            global::EiffelSoftware.Runtime.ISE_RUNTIME.restore_supplier_precondition(saved_precondition); return;
+        }
+
+
+        /// <summary>
+        /// make
+        /// </summary>
+        public virtual void make() {
+            // This is the entry routine. It builds the controls and then hands the form to the
+            // message loop.
+            global::System.Boolean saved_precondition = global::EiffelSoftware.Runtime.ISE_RUNTIME.save_supplier_precondition(this.GetType());
+            initialize_components();
+            // Application.Run blocks until the form closes. The precondition state is restored
+            // only after that happens.
+            global::System.Windows.Forms.Application.Run(((global::System.Windows.Forms.Form) this));
+            global::EiffelSoftware.Runtime.ISE_RUNTIME.restore_supplier_precondition(saved_precondition); return;
+        }
+
+
+        /// <summary>
+        /// realizar_operacion
+        /// </summary>
+        /// <param name="sender">
+        /// <para>sender</para>
+        /// </param>
+        /// <param name="args">
+        /// <para>args</para>
+        /// </param>
+        public virtual void realizar_operacion([global::System.Runtime.InteropServices.InAttribute()] object sender, [global::System.Runtime.InteropServices.InAttribute()] global::System.EventArgs args) {
+            global::Demo.Localize.ParseUtil.Parser parser;
+            global::System.Boolean reintento = false;
+            global::System.Windows.Forms.DialogResult resultado_dialogo;
+            global::Demo.Localize.ParseUtil.Arguments argumentos;
+            global::Demo.Localize.Math.IntegerMath calculadora;
+            global::System.Boolean saved_precondition = global::EiffelSoftware.Runtime.ISE_RUNTIME.save_supplier_precondition(this.GetType());
+            // These saved runtime values let every exit, normal or after a retry, put the runtime
+            // back the way this handler found it.
+            int saved_rescue_level = global::EiffelSoftware.Runtime.ISE_RUNTIME.rescue_level;
+            global::System.Boolean saved_in_assertion = global::EiffelSoftware.Runtime.ISE_RUNTIME.in_assertion;
+            global::System.Boolean saved_in_precondition = global::EiffelSoftware.Runtime.ISE_RUNTIME.in_precondition;
+            global::System.Exception saved_exception = global::EiffelSoftware.Runtime.ISE_RUNTIME.last_exception;
+            // The loop runs at most twice in the normal case. The first pass tries the
+            // calculation. If anything throws, the catch block sets reintento and the second pass
+            // only shows the error message. This way a bad expression never leaves the handler
+            // through an exception.
+            for (;;) {
+                try {
+                    // On the first pass the box text is parsed and evaluated. On a retry this
+                    // branch is skipped, so a failing parse or conversion can never run twice.
+                    if (!reintento) {
+                        {
+                            // An empty box is not parsed. It falls through to the message check
+                            // below.
+                            global::System.Boolean _local29_3= !((global::System.Windows.Forms.TextBox) (txt_formula)).Text.Equals((global::System.Object) global::System.String.Empty);
+                            if (_local29_3) {
+                                parser = new global::Demo.Localize.ParseUtil.Parser();
+                                // The parser splits the box text into two operands and an
+                                // operator. The text comes from the button handlers, so it looks
+                                // like "12 + 3", with a single space on each side of the operator.
+                                argumentos = parser.Parse(((global::System.Windows.Forms.TextBox) (txt_formula)).Text);
+                                // Both operands go through Convert.ToInt32 before evaluation. Text
+                                // that is not numeric, or that falls outside the Int32 range,
+                                // throws here and is handled by the retry path.
+                                calculadora = new global::Demo.Localize.Math.IntegerMath();
+                                ((global::System.Windows.Forms.TextBox) (txt_formula)).Text = calculadora.GetResult((System.Convert.ToInt32(argumentos.Arg1)), argumentos.Op, (System.Convert.ToInt32(argumentos.Arg2)));
+                            }
+                        }
+                        {
+                            // This check runs after the calculation block, not in place of it. An
+                            // empty box, and also a calculation whose result text is empty, both
+                            // end in the same message.
+                            global::System.Boolean _local29_6= ((global::System.Windows.Forms.TextBox) (txt_formula)).Text.Equals((global::System.Object) global::System.String.Empty);
+                            if (_local29_6) {
+                                {
+                                    global::EiffelSoftware.Library.Base.Kernel.String.Impl.String_8 texto = new global::EiffelSoftware.Library.Base.Kernel.String.Impl.String_8();
+                                    texto.MakeFromCil("Invalid calculation entered.\n\n  Enter \'num1\' \'op\' \'num2\'\n\n");
+                                    global::EiffelSoftware.Runtime.ISE_RUNTIME.check_invariant((object)(texto), true);
+                                    object _local29_7 = ((global::EiffelSoftware.Library.Base.Kernel.String.ReadableStringGeneral)texto).ToCil();
+                                    global::EiffelSoftware.Runtime.ISE_RUNTIME.check_invariant((object)(texto), false);
+                                    // The dialog result is stored but nothing reads it. The
+                                    // message only informs the user, and the box text is left
+                                    // unchanged.
+                                    resultado_dialogo = global::System.Windows.Forms.MessageBox.Show((string) (object) (_local29_7));
+                                }
+                            }
+                        }
+                    } else {
+                        {
+                            // This is the same message as the empty-box case, so the user sees one
+                            // wording whether the input was empty or failed to parse or evaluate.
+                            global::EiffelSoftware.Library.Base.Kernel.String.Impl.String_8 texto = new global::EiffelSoftware.Library.Base.Kernel.String.Impl.String_8();
+                            texto.MakeFromCil("Invalid calculation entered.\n\n  Enter \'num1\' \'op\' \'num2\'\n\n");
+                            global::EiffelSoftware.Runtime.ISE_RUNTIME.check_invariant((object)(texto), true);
+                            object _local29_9 = ((global::EiffelSoftware.Library.Base.Kernel.String.ReadableStringGeneral)texto).ToCil();
+                            global::EiffelSoftware.Runtime.ISE_RUNTIME.check_invariant((object)(texto), false);
+                            resultado_dialogo = global::System.Windows.Forms.MessageBox.Show((string) (object) (_local29_9));
+                        }
+                    }
+                    // On success the runtime state is restored from the copies taken on entry,
+                    // before the method returns.
+                    global::EiffelSoftware.Runtime.ISE_RUNTIME.restore_supplier_precondition(saved_precondition);
+                    global::EiffelSoftware.Runtime.ISE_RUNTIME.restore_last_exception(saved_exception);
+                    global::EiffelSoftware.Runtime.ISE_RUNTIME.rescue_level = saved_rescue_level;
+                    return;
+                } catch (global::System.Exception ex) {
+                    // The exception is recorded as the runtime's last exception, and the assertion
+                    // flags are reset to their entry values so the retry pass starts from a
+                    // consistent state.
+                    global::EiffelSoftware.Runtime.ISE_RUNTIME.enter_rescue();
+                    global::EiffelSoftware.Runtime.ISE_RUNTIME.last_exception = ex;
+                    global::EiffelSoftware.Runtime.ISE_RUNTIME.in_precondition = saved_in_precondition;
+                    global::EiffelSoftware.Runtime.ISE_RUNTIME.in_assertion = saved_in_assertion;
+                    // Setting this flag is what sends the next loop pass into the message-only
+                    // branch. If it were dropped, a repeating failure would loop forever.
+                    reintento = true;
+                    global::EiffelSoftware.Runtime.ISE_RUNTIME.rescue_level = saved_rescue_level;
+                }
+            }
+        }
+
+
+        [global::System.Diagnostics.DebuggerStepThrough]
+        [global::System.Diagnostics.DebuggerHidden]
+        public override void Refresh() {
+            base.Refresh();
+        }
+
+        [global::System.CLSCompliant(false)]
+        [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
+        public virtual global::EiffelSoftware.Runtime.Types.RT_TYPE _world_calc_type_18278() {
+            // These routines describe the runtime types of the form's fields, such as the
+            // container, the buttons, the button arrays, the text box and the label.
+            return new
+            global::EiffelSoftware.Runtime.Types.RT_CLASS_TYPE() {
+                type = typeof(global::System.ComponentModel.Container).TypeHandle
+            }
+            ;
+        }
+
+        [global::System.CLSCompliant(false)]
+        [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
+        public virtual global::EiffelSoftware.Runtime.Types.RT_TYPE _world_calc_type_18291() {
+            return new
+            global::EiffelSoftware.Runtime.Types.RT_CLASS_TYPE() {
+                type = typeof(global::System.Windows.Forms.Button).TypeHandle
+            }
+            ;
+        }
+
+        [global::System.CLSCompliant(false)]
+        [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
+        public virtual global::EiffelSoftware.Runtime.Types.RT_TYPE _world_calc_type_18295() {
+            return new
+            global::EiffelSoftware.Runtime.Types.RT_CLASS_TYPE() {
+                type = typeof(global::System.Windows.Forms.Button).TypeHandle
+            }
+            ;
+        }
+
+        [global::System.CLSCompliant(false)]
+        [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
+        public virtual global::EiffelSoftware.Runtime.Types.RT_TYPE _world_calc_type_18296() {
+            return new
+            global::EiffelSoftware.Runtime.Types.RT_GENERIC_TYPE() {
+                generics = new
+                global::EiffelSoftware.Runtime.Types.RT_TYPE[]{new
+                global::EiffelSoftware.Runtime.Types.RT_CLASS_TYPE() {
+                    type = typeof(global::System.Windows.Forms.Button).TypeHandle
+                }
+                }, type = typeof(object[]).TypeHandle
+            }
+            ;
+        }
+
+        [global::System.CLSCompliant(false)]
+        [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
+        public virtual global::EiffelSoftware.Runtime.Types.RT_TYPE _world_calc_type_18297() {
+            return new
+            global::EiffelSoftware.Runtime.Types.RT_GENERIC_TYPE() {
+                generics = new
+                global::EiffelSoftware.Runtime.Types.RT_TYPE[]{new
+                global::EiffelSoftware.Runtime.Types.RT_CLASS_TYPE() {
+                    type = typeof(global::System.Windows.Forms.Button).TypeHandle
+                }
+                }, type = typeof(object[]).TypeHandle
+            }
+            ;
+        }
+
+        [global::System.CLSCompliant(false)]
+        [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
+        public virtual global::EiffelSoftware.Runtime.Types.RT_TYPE _world_calc_type_18283() {
+            return new
+            global::EiffelSoftware.Runtime.Types.RT_CLASS_TYPE() {
+                type = typeof(global::System.Windows.Forms.TextBox).TypeHandle
+            }
+            ;
+        }
+
+        [global::System.CLSCompliant(false)]
+        [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
+        public virtual global::EiffelSoftware.Runtime.Types.RT_TYPE _world_calc_type_18284() {
+            return new
+            global::EiffelSoftware.Runtime.Types.RT_CLASS_TYPE() {
+                type = typeof(global::System.Windows.Forms.Label).TypeHandle
+            }
+            ;
+        }
+
+        /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="a_disposing">
+        /// <para>a_disposing</para>
+        /// </param>
+        protected override void Dispose([global::System.Runtime.InteropServices.InAttribute()] global::System.Boolean a_disposing) {
+            // Disposal uses the same retry loop as the equals handler. If disposing the components
+            // throws, the retry skips that step but still calls base.Dispose.
+            global::System.Boolean reintento = false;
+            global::System.Boolean saved_precondition = global::EiffelSoftware.Runtime.ISE_RUNTIME.save_supplier_precondition(this.GetType());
+            int saved_rescue_level = global::EiffelSoftware.Runtime.ISE_RUNTIME.rescue_level;
+            global::System.Boolean saved_in_assertion = global::EiffelSoftware.Runtime.ISE_RUNTIME.in_assertion;
+            global::System.Boolean saved_in_precondition = global::EiffelSoftware.Runtime.ISE_RUNTIME.in_precondition;
+            global::System.Exception saved_exception = global::EiffelSoftware.Runtime.ISE_RUNTIME.last_exception;
+            for (;;) {
+                try {
+                    if (!reintento) {
+                        // components can be null if the form is disposed before
+                        // initialize_components has run, so it is checked before use.
+                        if (((global::System.ComponentModel.Container) components) != null) ((global::System.ComponentModel.Container) components).Dispose();
+                    }
+                    // This call runs on both passes, so the form's own resources are released even
+                    // after the components failed to dispose.
+                    base.Dispose(a_disposing);
+                    global::EiffelSoftware.Runtime.ISE_RUNTIME.restore_supplier_precondition(saved_precondition);
+                    global::EiffelSoftware.Runtime.ISE_RUNTIME.restore_last_exception(saved_exception);
+                    global::EiffelSoftware.Runtime.ISE_RUNTIME.rescue_level = saved_rescue_level;
+                    return;
+                } catch (global::System.Exception ex) {
+                    global::EiffelSoftware.Runtime.ISE_RUNTIME.enter_rescue();
+                    global::EiffelSoftware.Runtime.ISE_RUNTIME.last_exception = ex;
+                    global::EiffelSoftware.Runtime.ISE_RUNTIME.in_precondition = saved_in_precondition;
+                    global::EiffelSoftware.Runtime.ISE_RUNTIME.in_assertion = saved_in_assertion;
+                    reintento = true;
+                    global::EiffelSoftware.Runtime.ISE_RUNTIME.rescue_level = saved_rescue_level;
+                }
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerStepThrough()]
+        [global::System.Diagnostics.DebuggerHidden()]
+        public override global::EiffelSoftware.Library.Base.Kernel.String.String_8 generator() {
+            return global::EiffelSoftware.Library.Base.Kernel.Impl.Any.__n5d0fc6625f34043d053fac19(((object) (this)));
+        }
+
+        [global::System.Diagnostics.DebuggerStepThrough()]
+        [global::System.Diagnostics.DebuggerHidden()]
+        public virtual global::EiffelSoftware.Library.Base.Kernel.Dotnet.TypeReference generating_type() {
+            return ((global::EiffelSoftware.Library.Base.Kernel.Dotnet.TypeReference) (object) (global::EiffelSoftware.Library.Base.Kernel.Impl.Any.__n482c7fe550dd8a8c60dfaa9a(((object) (this)))));
+        }
+
+        [global::System.Diagnostics.DebuggerStepThrough()]
+        [global::System.Diagnostics.DebuggerHidden()]
+        public override global::System.Boolean conforms_to([global::System.Runtime.InteropServices.InAttribute()] object other) {
+            return global::EiffelSoftware.Library.Base.Kernel.Impl.Any.__n4414bd3143409eba61903df8(((object) (this)), other);
+        }
+
+        [global::System.Diagnostics.DebuggerStepThrough()]
+        [global::System.Diagnostics.DebuggerHidden()]
+        public override global::System.Boolean same_type([global::System.Runtime.InteropServices.InAttribute()] object other) {
+            return global::EiffelSoftware.Library.Base.Kernel.Impl.Any.__n43567ea890352cde4cdcd5b1(((object) (this)), other);
+        }
+
+        [global::System.Diagnostics.DebuggerStepThrough()]
+        [global::System.Diagnostics.DebuggerHidden()]
+        public virtual global::System.Boolean is_equal([global::System.Runtime.InteropServices.InAttribute()] CALCU_EIFFEL other) {
+            return global::EiffelSoftware.Library.Base.Kernel.Impl.Any.__n855e5590f5b491d7a5505767(((object) (this)), ((object) (other)));
+        }
+
+        [global::System.Diagnostics.DebuggerStepThrough()]
+        [global::System.Diagnostics.DebuggerHidden()]
+        public virtual global::System.Boolean standard_is_equal([global::System.Runtime.InteropServices.InAttribute()] CALCU_EIFFEL other) {
+            return global::EiffelSoftware.Library.Base.Kernel.Impl.Any.__nb5e8a1a592d18fa155467172(((object) (this)), ((object) (other)));
+        }
+
+        [global::System.Diagnostics.DebuggerStepThrough()]
+        [global::System.Diagnostics.DebuggerHidden()]
+        public override global::System.Boolean equal([global::System.Runtime.InteropServices.InAttribute()] object a, [global::System.Runtime.InteropServices.InAttribute()] object b) {
+            return global::EiffelSoftware.Library.Base.Kernel.Impl.Any.__n28bf2c5027ae0b8238e34a3e(((object) (this)), a, b);
+        }
+
+        [global::System.Diagnostics.DebuggerStepThrough()]
+        [global::System.Diagnostics.DebuggerHidden()]
+        public override global::System.Boolean standard_equal([global::System.Runtime.InteropServices.InAttribute()] object a, [global::System.Runtime.InteropServices.InAttribute()] object b) {
+            return global::EiffelSoftware.Library.Base.Kernel.Impl.Any.__n415ce26e1143ac253de07f5f(((object) (this)), a, b);
+        }
+
+        [global::System.Diagnostics.DebuggerStepThrough()]
+        [global::System.Diagnostics.DebuggerHidden()]
+        public virtual global::System.Boolean is_deep_equal([global::System.Runtime.InteropServices.InAttribute()] CALCU_EIFFEL other) {
+            return global::EiffelSoftware.Library.Base.Kernel.Impl.Any.__nac1b8aa2b334b13352aa1a63(((object) (this)), ((object) (other)));
+        }
+
+        [global::System.Diagnostics.DebuggerStepThrough()]
+        [global::System.Diagnostics.DebuggerHidden()]
+        public override global::System.Boolean deep_equal([global::System.Runtime.InteropServices.InAttribute()] object a, [global::System.Runtime.InteropServices.InAttribute()] object b) {
+            return global::EiffelSoftware.Library.Base.Kernel.Impl.Any.__n48613ec493db0b9341d4b65d(((object) (this)), a, b);
+        }
+
+        [global::System.Diagnostics.DebuggerStepThrough()]
+        [global::System.Diagnostics.DebuggerHidden()]
+        public virtual CALCU_EIFFEL twin() {
+            return ((root_cluster.CALCU_EIFFEL) (object) (global::EiffelSoftware.Library.Base.Kernel.Impl.Any.__nd301ff8bba4885c5f1099892(((object) (this)))));
+        }
+
+        [global::System.Diagnostics.DebuggerStepThrough()]
+        [global::System.Diagnostics.DebuggerHidden()]
+        public virtual void copy([global::System.Runtime.InteropServices.InAttribute()] CALCU_EIFFEL other) {
+            global::EiffelSoftware.Library.Base.Kernel.Impl.Any.__nf9d6d47388e18fd2696af57a(((object) (this)), ((object) (other)));
+        }
+
+        [global::System.Diagnostics.DebuggerStepThrough()]
+        [global::System.Diagnostics.DebuggerHidden()]
+        public virtual void standard_copy([global::System.Runtime.InteropServices.InAttribute()] CALCU_EIFFEL other) {
+            global::EiffelSoftware.Library.Base.Kernel.Impl.Any.__n9f5432edb2cbd2c76a1f78c0(((object) (this)), ((object) (other)));
+        }
+
+        [global::System.Diagnostics.DebuggerStepThrough()]
+        [global::System.Diagnostics.DebuggerHidden()]
+        public override object clone([global::System.Runtime.InteropServices.InAttribute()] object other) {
+            return global::EiffelSoftware.Library.Base.Kernel.Impl.Any.__n43a9bc400a4cb9879559b26c(((object) (this)), other);
+        }
+
+        [global::System.Diagnostics.DebuggerStepThrough()]
+        [global::System.Diagnostics.DebuggerHidden()]
+        public override object standard_clone([global::System.Runtime.InteropServices.InAttribute()] object other) {
+            return global::EiffelSoftware.Library.Base.Kernel.Impl.Any.__nb658bff7f449816b936704cf(((object) (this)), other);
+        }
+
+        public virtual CALCU_EIFFEL standard_twin() {
+            // This is a shallow copy. The clone shares the same control instances as the original
+            // form.
+            return ((root_cluster.CALCU_EIFFEL) (this.MemberwiseClone()));
+        }
+
+        [global::System.Diagnostics.DebuggerStepThrough()]
+        [global::System.Diagnostics.DebuggerHidden()]
+        public virtual CALCU_EIFFEL deep_twin() {
+            return ((root_cluster.CALCU_EIFFEL) (object) (global::EiffelSoftware.Library.Base.Kernel.Impl.Any.__nde82ac0c2f92445e862d6ddb(((object) (this)))));
+        }
+
+        [global::System.Diagnostics.DebuggerStepThrough()]
+        [global::System.Diagnostics.DebuggerHidden()]
+        public override object deep_clone([global::System.Runtime.InteropServices.InAttribute()] object other) {
+            return global::EiffelSoftware.Library.Base.Kernel.Impl.Any.__n037b6ea3ddf71424ba33616c(((object) (this)), other);
+        }
+
+        [global::System.Diagnostics.DebuggerStepThrough()]
+        [global::System.Diagnostics.DebuggerHidden()]
+        public virtual void deep_copy([global::System.Runtime.InteropServices.InAttribute()] CALCU_EIFFEL other) {
+            global::EiffelSoftware.Library.Base.Kernel.Impl.Any.__nc969300d915edd836cb74b0f(((object) (this)), ((object) (other)));
+        }
+
+        [global::System.Diagnostics.DebuggerStepThrough()]
+        [global::System.Diagnostics.DebuggerHidden()]
+        public override void internal_correct_mismatch() {
+            global::EiffelSoftware.Library.Base.Kernel.Impl.Any.__nc134f00532e858f595655a8e(((object) (this)));
+        }
+
+        [global::System.Diagnostics.DebuggerStepThrough()]
+        [global::System.Diagnostics.DebuggerHidden()]
+        public override global::EiffelSoftware.Library.Base.Kernel.StdFiles io() {
+            return global::EiffelSoftware.Library.Base.Kernel.Impl.Any.__nc60f135e32b2c49dc03d3977(((object) (this)));
+        }
+
+        [global::System.Diagnostics.DebuggerStepThrough()]
+        [global::System.Diagnostics.DebuggerHidden()]
+        public override global::EiffelSoftware.Library.Base.Kernel.String.String_8 @out() {
+            return global::EiffelSoftware.Library.Base.Kernel.Impl.Any.__nfbe842a38bbdccc797d9b1bf(((object) (this)));
+        }
+
+        [global::System.Diagnostics.DebuggerHidden()]
+        [global::System.Diagnostics.DebuggerStepThrough()]
+        public override global::EiffelSoftware.Library.Base.Kernel.String.String_8 tagged_out() {
+            return global::EiffelSoftware.Library.Base.Kernel.Impl.Any.__n1de975690ed3c8f80ac7f5a7(((object) (this)));
+        }
+
+        [global::System.Diagnostics.DebuggerStepThrough()]
+        [global::System.Diagnostics.DebuggerHidden()]
+        public override void print([global::System.Runtime.InteropServices.InAttribute()] object o) {
+            global::EiffelSoftware.Library.Base.Kernel.Impl.Any.__n93c41d7bd76e292f42947581(((object) (this)), o);
+        }
+
+        [global::System.Diagnostics.DebuggerStepThrough()]
+        [global::System.Diagnostics.DebuggerHidden()]
+        public override global::EiffelSoftware.Library.Base.Support.Dotnet.OperatingEnvironment operating_environment() {
+            return global::EiffelSoftware.Library.Base.Kernel.Impl.Any.__nd3946f54ace72c58156b433e(((object) (this)));
+        }
+
+        [global::System.Diagnostics.DebuggerStepThrough()]
+        [global::System.Diagnostics.DebuggerHidden()]
+        public override void default_create() {
+            global::EiffelSoftware.Library.Base.Kernel.Impl.Any.__n3138625182b116dd209847de(((object) (this)));
+        }
+
+        [global::System.Diagnostics.DebuggerStepThrough()]
+        [global::System.Diagnostics.DebuggerHidden()]
+        public override void default_rescue() {
+            global::EiffelSoftware.Library.Base.Kernel.Impl.Any.__n226d6ee1009493970219bec5(((object) (this)));
+        }
+
+        [global::System.Diagnostics.DebuggerStepThrough()]
+        [global::System.Diagnostics.DebuggerHidden()]
+        public override void do_nothing() {
+            global::EiffelSoftware.Library.Base.Kernel.Impl.Any.__n7dc6b1b0e55ce2dcb5a7df1e(((object) (this)));
+        }
+
+        [global::System.Diagnostics.DebuggerStepThrough()]
+        [global::System.Diagnostics.DebuggerHidden()]
+        public virtual CALCU_EIFFEL @default() {
+            return ((root_cluster.CALCU_EIFFEL) (object) (global::EiffelSoftware.Library.Base.Kernel.Impl.Any.__n4322ef61b06b4ef5c4c64571(((object) (this)))));
+        }
+
+        [global::System.Diagnostics.DebuggerStepThrough()]
+        [global::System.Diagnostics.DebuggerHidden()]
+        public override System.IntPtr default_pointer() {
+            return global::EiffelSoftware.Library.Base.Kernel.Impl.Any.__ne4dcc33dbda08eed3d913db7(((object) (this)));
+        }
+
+        [global::System.Diagnostics.DebuggerStepThrough()]
+        [global::System.Diagnostics.DebuggerHidden()]
+        public virtual CALCU_EIFFEL as_attached() {
+            return ((root_cluster.CALCU_EIFFEL) (object) (global::EiffelSoftware.Library.Base.Kernel.Impl.Any.__n78674aaae649fec6ae39adbf(((object) (this)))));
+        }
+
+        public virtual global::EiffelSoftware.Library.Base.Kernel.Dotnet.TypeReference GeneratingType() {
+            return ((global::EiffelSoftware.Library.Base.Kernel.Dotnet.TypeReference) (object) (this.generating_type()));
+        }
+
+        public virtual global::System.Boolean IsEqual([global::System.Runtime.InteropServices.InAttribute()] object other) {
+            // The cast throws if other is not a CALCU_EIFFEL, and so do the casts in the typed
+            // wrappers below.
+            return this.is_equal((CALCU_EIFFEL) (other));
+        }
+
+        public virtual global::System.Boolean StandardIsEqual([global::System.Runtime.InteropServices.InAttribute()] object other) {
+            return this.standard_is_equal((CALCU_EIFFEL) (other));
+        }
+
+        public virtual global::System.Boolean IsDeepEqual([global::System.Runtime.InteropServices.InAttribute()] object other) {
+            return this.is_deep_equal((CALCU_EIFFEL) (other));
+        }
+
+        public virtual object Twin() {
+            return ((CALCU_EIFFEL) (this.twin()));
+        }
+
+        public virtual void Copy([global::System.Runtime.InteropServices.InAttribute()] object other) {
+            this.copy((CALCU_EIFFEL) (other));
+        }
+
+        public virtual void StandardCopy([global::System.Runtime.InteropServices.InAttribute()] object other) {
+            this.standard_copy((CALCU_EIFFEL) (other));
+        }
+
+        public virtual object StandardTwin() {
+            return ((CALCU_EIFFEL) (this.standard_twin()));
+        }
+
+        public virtual object DeepTwin() {
+            return ((CALCU_EIFFEL) (this.deep_twin()));
+        }
+
+        public virtual void DeepCopy([global::System.Runtime.InteropServices.InAttribute()] object other) {
+            this.deep_copy((CALCU_EIFFEL) (other));
+        }
+
+        public virtual object Default() {
+            return ((CALCU_EIFFEL) (this.@default()));
+        }
+
+        public virtual object AsAttached() {
+            return ((CALCU_EIFFEL) (this.as_attached()));
+        }
+
+        [global::System.CLSCompliant(false)]
+        public virtual System.String ____class_name() {
+            return "CALCU_EIFFEL";
+        }
+
+        [global::System.CLSCompliant(false)]
+        public global::EiffelSoftware.Runtime.Types.RT_GENERIC_TYPE ____type() {
+            return _type;
+        }
+
+        public System.Object ____standard_twin() {
+            return (CALCU_EIFFEL) (this.MemberwiseClone());
+        }
+
+        public void ____copy(System.Object a) {
+            ((global::EiffelSoftware.Library.Base.Kernel.Any) this).Copy(a);
+        }
+
+        public System.Boolean ____is_equal(System.Object a) {
+            return ((global::EiffelSoftware.Library.Base.Kernel.Any) this).IsEqual(a);
+        }
+        public override string ToString() {
+            // ToString goes through the Eiffel out routine, so the form prints in the Eiffel style
+            // and not with the default Form text.
+            return ((global::EiffelSoftware.Library.Base.Kernel.String.ReadableStringGeneral) ((global::EiffelSoftware.Library.Base.Kernel.Any) this).Out ()).ToCil(); 
+        }
+
+        /// <summary>
+        /// INVARIANT
+        /// </summary>
+        public virtual void _invariant() {
+            _invariant(this);
+        }
+
+        /// <summary>
+        /// INVARIANT
+        /// </summary>
+        public static void _invariant(CALCU_EIFFEL Current) {
+            // The class invariant is evaluated only when invariant checking is not already marked
+            // as active for this type, which avoids re-entering the check.
+            if (!global::EiffelSoftware.Runtime.ISE_RUNTIME.is_invariant_checked_for(typeof(CALCU_EIFFEL).TypeHandle))            global::EiffelSoftware.Library.Base.Kernel.Impl.Any.__n29d6e55e21649ed2316d0459(((object) (Current)));
+        }
+    }
+}
