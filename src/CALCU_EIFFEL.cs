@@ -4,6 +4,15 @@ namespace root_cluster {
     [global::EiffelSoftware.Runtime.CA.EIFFEL_NAME_ATTRIBUTE("CALCU_EIFFEL")]
     [global::System.Serializable]
     public partial class CALCU_EIFFEL : global::System.Windows.Forms.Form, global::EiffelSoftware.Library.Base.Kernel.Any {
+        public global::System.ComponentModel.Container components;
+        public global::System.Windows.Forms.TextBox txt_formula;
+        public global::System.Windows.Forms.Label lbl_formula;
+        public global::System.Windows.Forms.Button btn_igual;
+        public global::System.Windows.Forms.Button btn_borrar;
+        public global::System.Windows.Forms.Button[] lista_botones;
+        public global::System.Windows.Forms.Button[] lista_btns_operaciones;
+        public global::EiffelSoftware.Runtime.Types.RT_GENERIC_TYPE _type;
+
         /// <summary>
         /// agregar_numero_a_text_box
         /// </summary>
@@ -861,7 +870,7 @@ namespace root_cluster {
 
         [global::System.Diagnostics.DebuggerStepThrough()]
         [global::System.Diagnostics.DebuggerHidden()]
-        public override global::EiffelSoftware.Library.Base.Kernel.String.String_8 generator() {
+        public virtual global::EiffelSoftware.Library.Base.Kernel.String.String_8 generator() {
             return global::EiffelSoftware.Library.Base.Kernel.Impl.Any.__n5d0fc6625f34043d053fac19(((object) (this)));
         }
 
@@ -873,13 +882,13 @@ namespace root_cluster {
 
         [global::System.Diagnostics.DebuggerStepThrough()]
         [global::System.Diagnostics.DebuggerHidden()]
-        public override global::System.Boolean conforms_to([global::System.Runtime.InteropServices.InAttribute()] object other) {
+        public virtual global::System.Boolean conforms_to([global::System.Runtime.InteropServices.InAttribute()] object other) {
             return global::EiffelSoftware.Library.Base.Kernel.Impl.Any.__n4414bd3143409eba61903df8(((object) (this)), other);
         }
 
         [global::System.Diagnostics.DebuggerStepThrough()]
         [global::System.Diagnostics.DebuggerHidden()]
-        public override global::System.Boolean same_type([global::System.Runtime.InteropServices.InAttribute()] object other) {
+        public virtual global::System.Boolean same_type([global::System.Runtime.InteropServices.InAttribute()] object other) {
             return global::EiffelSoftware.Library.Base.Kernel.Impl.Any.__n43567ea890352cde4cdcd5b1(((object) (this)), other);
         }
 
@@ -897,13 +906,13 @@ namespace root_cluster {
 
         [global::System.Diagnostics.DebuggerStepThrough()]
         [global::System.Diagnostics.DebuggerHidden()]
-        public override global::System.Boolean equal([global::System.Runtime.InteropServices.InAttribute()] object a, [global::System.Runtime.InteropServices.InAttribute()] object b) {
+        public virtual global::System.Boolean equal([global::System.Runtime.InteropServices.InAttribute()] object a, [global::System.Runtime.InteropServices.InAttribute()] object b) {
             return global::EiffelSoftware.Library.Base.Kernel.Impl.Any.__n28bf2c5027ae0b8238e34a3e(((object) (this)), a, b);
         }
 
         [global::System.Diagnostics.DebuggerStepThrough()]
         [global::System.Diagnostics.DebuggerHidden()]
-        public override global::System.Boolean standard_equal([global::System.Runtime.InteropServices.InAttribute()] object a, [global::System.Runtime.InteropServices.InAttribute()] object b) {
+        public virtual global::System.Boolean standard_equal([global::System.Runtime.InteropServices.InAttribute()] object a, [global::System.Runtime.InteropServices.InAttribute()] object b) {
             return global::EiffelSoftware.Library.Base.Kernel.Impl.Any.__n415ce26e1143ac253de07f5f(((object) (this)), a, b);
         }
 
@@ -915,7 +924,7 @@ namespace root_cluster {
 
         [global::System.Diagnostics.DebuggerStepThrough()]
         [global::System.Diagnostics.DebuggerHidden()]
-        public override global::System.Boolean deep_equal([global::System.Runtime.InteropServices.InAttribute()] object a, [global::System.Runtime.InteropServices.InAttribute()] object b) {
+        public virtual global::System.Boolean deep_equal([global::System.Runtime.InteropServices.InAttribute()] object a, [global::System.Runtime.InteropServices.InAttribute()] object b) {
             return global::EiffelSoftware.Library.Base.Kernel.Impl.Any.__n48613ec493db0b9341d4b65d(((object) (this)), a, b);
         }
 
@@ -939,13 +948,13 @@ namespace root_cluster {
 
         [global::System.Diagnostics.DebuggerStepThrough()]
         [global::System.Diagnostics.DebuggerHidden()]
-        public override object clone([global::System.Runtime.InteropServices.InAttribute()] object other) {
+        public virtual object clone([global::System.Runtime.InteropServices.InAttribute()] object other) {
             return global::EiffelSoftware.Library.Base.Kernel.Impl.Any.__n43a9bc400a4cb9879559b26c(((object) (this)), other);
         }
 
         [global::System.Diagnostics.DebuggerStepThrough()]
         [global::System.Diagnostics.DebuggerHidden()]
-        public override object standard_clone([global::System.Runtime.InteropServices.InAttribute()] object other) {
+        public virtual object standard_clone([global::System.Runtime.InteropServices.InAttribute()] object other) {
             return global::EiffelSoftware.Library.Base.Kernel.Impl.Any.__nb658bff7f449816b936704cf(((object) (this)), other);
         }
 
@@ -963,7 +972,7 @@ namespace root_cluster {
 
         [global::System.Diagnostics.DebuggerStepThrough()]
         [global::System.Diagnostics.DebuggerHidden()]
-        public override object deep_clone([global::System.Runtime.InteropServices.InAttribute()] object other) {
+        public virtual object deep_clone([global::System.Runtime.InteropServices.InAttribute()] object other) {
             return global::EiffelSoftware.Library.Base.Kernel.Impl.Any.__n037b6ea3ddf71424ba33616c(((object) (this)), other);
         }
 
@@ -975,55 +984,55 @@ namespace root_cluster {
 
         [global::System.Diagnostics.DebuggerStepThrough()]
         [global::System.Diagnostics.DebuggerHidden()]
-        public override void internal_correct_mismatch() {
+        public virtual void internal_correct_mismatch() {
             global::EiffelSoftware.Library.Base.Kernel.Impl.Any.__nc134f00532e858f595655a8e(((object) (this)));
         }
 
         [global::System.Diagnostics.DebuggerStepThrough()]
         [global::System.Diagnostics.DebuggerHidden()]
-        public override global::EiffelSoftware.Library.Base.Kernel.StdFiles io() {
+        public virtual global::EiffelSoftware.Library.Base.Kernel.StdFiles io() {
             return global::EiffelSoftware.Library.Base.Kernel.Impl.Any.__nc60f135e32b2c49dc03d3977(((object) (this)));
         }
 
         [global::System.Diagnostics.DebuggerStepThrough()]
         [global::System.Diagnostics.DebuggerHidden()]
-        public override global::EiffelSoftware.Library.Base.Kernel.String.String_8 @out() {
+        public virtual global::EiffelSoftware.Library.Base.Kernel.String.String_8 @out() {
             return global::EiffelSoftware.Library.Base.Kernel.Impl.Any.__nfbe842a38bbdccc797d9b1bf(((object) (this)));
         }
 
         [global::System.Diagnostics.DebuggerHidden()]
         [global::System.Diagnostics.DebuggerStepThrough()]
-        public override global::EiffelSoftware.Library.Base.Kernel.String.String_8 tagged_out() {
+        public virtual global::EiffelSoftware.Library.Base.Kernel.String.String_8 tagged_out() {
             return global::EiffelSoftware.Library.Base.Kernel.Impl.Any.__n1de975690ed3c8f80ac7f5a7(((object) (this)));
         }
 
         [global::System.Diagnostics.DebuggerStepThrough()]
         [global::System.Diagnostics.DebuggerHidden()]
-        public override void print([global::System.Runtime.InteropServices.InAttribute()] object o) {
+        public virtual void print([global::System.Runtime.InteropServices.InAttribute()] object o) {
             global::EiffelSoftware.Library.Base.Kernel.Impl.Any.__n93c41d7bd76e292f42947581(((object) (this)), o);
         }
 
         [global::System.Diagnostics.DebuggerStepThrough()]
         [global::System.Diagnostics.DebuggerHidden()]
-        public override global::EiffelSoftware.Library.Base.Support.Dotnet.OperatingEnvironment operating_environment() {
+        public virtual global::EiffelSoftware.Library.Base.Support.Dotnet.OperatingEnvironment operating_environment() {
             return global::EiffelSoftware.Library.Base.Kernel.Impl.Any.__nd3946f54ace72c58156b433e(((object) (this)));
         }
 
         [global::System.Diagnostics.DebuggerStepThrough()]
         [global::System.Diagnostics.DebuggerHidden()]
-        public override void default_create() {
+        public virtual void default_create() {
             global::EiffelSoftware.Library.Base.Kernel.Impl.Any.__n3138625182b116dd209847de(((object) (this)));
         }
 
         [global::System.Diagnostics.DebuggerStepThrough()]
         [global::System.Diagnostics.DebuggerHidden()]
-        public override void default_rescue() {
+        public virtual void default_rescue() {
             global::EiffelSoftware.Library.Base.Kernel.Impl.Any.__n226d6ee1009493970219bec5(((object) (this)));
         }
 
         [global::System.Diagnostics.DebuggerStepThrough()]
         [global::System.Diagnostics.DebuggerHidden()]
-        public override void do_nothing() {
+        public virtual void do_nothing() {
             global::EiffelSoftware.Library.Base.Kernel.Impl.Any.__n7dc6b1b0e55ce2dcb5a7df1e(((object) (this)));
         }
 
@@ -1035,7 +1044,7 @@ namespace root_cluster {
 
         [global::System.Diagnostics.DebuggerStepThrough()]
         [global::System.Diagnostics.DebuggerHidden()]
-        public override System.IntPtr default_pointer() {
+        public virtual System.IntPtr default_pointer() {
             return global::EiffelSoftware.Library.Base.Kernel.Impl.Any.__ne4dcc33dbda08eed3d913db7(((object) (this)));
         }
 
@@ -1119,7 +1128,7 @@ namespace root_cluster {
         public override string ToString() {
             // ToString goes through the Eiffel out routine, so the form prints in the Eiffel style
             // and not with the default Form text.
-            return ((global::EiffelSoftware.Library.Base.Kernel.String.ReadableStringGeneral) ((global::EiffelSoftware.Library.Base.Kernel.Any) this).Out ()).ToCil(); 
+            return ((global::EiffelSoftware.Library.Base.Kernel.String.ReadableStringGeneral) ((global::EiffelSoftware.Library.Base.Kernel.Any) this).@out ()).ToCil(); 
         }
 
         /// <summary>
