@@ -871,91 +871,91 @@ namespace root_cluster {
         [global::System.Diagnostics.DebuggerStepThrough()]
         [global::System.Diagnostics.DebuggerHidden()]
         public virtual global::EiffelSoftware.Library.Base.Kernel.String.String_8 generator() {
-            return global::EiffelSoftware.Library.Base.Kernel.Impl.Any.__n5d0fc6625f34043d053fac19(((object) (this)));
+            return global::EiffelSoftware.Library.Base.Kernel.Impl.Any.generator(((object) (this)));
         }
 
         [global::System.Diagnostics.DebuggerStepThrough()]
         [global::System.Diagnostics.DebuggerHidden()]
         public virtual global::EiffelSoftware.Library.Base.Kernel.Dotnet.TypeReference generating_type() {
-            return ((global::EiffelSoftware.Library.Base.Kernel.Dotnet.TypeReference) (object) (global::EiffelSoftware.Library.Base.Kernel.Impl.Any.__n482c7fe550dd8a8c60dfaa9a(((object) (this)))));
+            return ((global::EiffelSoftware.Library.Base.Kernel.Dotnet.TypeReference) (object) (global::EiffelSoftware.Library.Base.Kernel.Impl.Any.generating_type(((object) (this)))));
         }
 
         [global::System.Diagnostics.DebuggerStepThrough()]
         [global::System.Diagnostics.DebuggerHidden()]
         public virtual global::System.Boolean conforms_to([global::System.Runtime.InteropServices.InAttribute()] object other) {
-            return global::EiffelSoftware.Library.Base.Kernel.Impl.Any.__n4414bd3143409eba61903df8(((object) (this)), other);
+            return global::EiffelSoftware.Library.Base.Kernel.Impl.Any.conforms_to(((object) (this)), other);
         }
 
         [global::System.Diagnostics.DebuggerStepThrough()]
         [global::System.Diagnostics.DebuggerHidden()]
         public virtual global::System.Boolean same_type([global::System.Runtime.InteropServices.InAttribute()] object other) {
-            return global::EiffelSoftware.Library.Base.Kernel.Impl.Any.__n43567ea890352cde4cdcd5b1(((object) (this)), other);
+            return global::EiffelSoftware.Library.Base.Kernel.Impl.Any.same_type(((object) (this)), other);
         }
 
         [global::System.Diagnostics.DebuggerStepThrough()]
         [global::System.Diagnostics.DebuggerHidden()]
         public virtual global::System.Boolean is_equal([global::System.Runtime.InteropServices.InAttribute()] CALCU_EIFFEL other) {
-            return global::EiffelSoftware.Library.Base.Kernel.Impl.Any.__n855e5590f5b491d7a5505767(((object) (this)), ((object) (other)));
+            return global::EiffelSoftware.Library.Base.Kernel.Impl.Any.is_equal(((object) (this)), ((object) (other)));
         }
 
         [global::System.Diagnostics.DebuggerStepThrough()]
         [global::System.Diagnostics.DebuggerHidden()]
         public virtual global::System.Boolean standard_is_equal([global::System.Runtime.InteropServices.InAttribute()] CALCU_EIFFEL other) {
-            return global::EiffelSoftware.Library.Base.Kernel.Impl.Any.__nb5e8a1a592d18fa155467172(((object) (this)), ((object) (other)));
+            return global::EiffelSoftware.Library.Base.Kernel.Impl.Any.standard_is_equal(((object) (this)), ((object) (other)));
         }
 
         [global::System.Diagnostics.DebuggerStepThrough()]
         [global::System.Diagnostics.DebuggerHidden()]
         public virtual global::System.Boolean equal([global::System.Runtime.InteropServices.InAttribute()] object a, [global::System.Runtime.InteropServices.InAttribute()] object b) {
-            return global::EiffelSoftware.Library.Base.Kernel.Impl.Any.__n28bf2c5027ae0b8238e34a3e(((object) (this)), a, b);
+            return global::EiffelSoftware.Library.Base.Kernel.Impl.Any.equal(((object) (this)), a, b);
         }
 
         [global::System.Diagnostics.DebuggerStepThrough()]
         [global::System.Diagnostics.DebuggerHidden()]
         public virtual global::System.Boolean standard_equal([global::System.Runtime.InteropServices.InAttribute()] object a, [global::System.Runtime.InteropServices.InAttribute()] object b) {
-            return global::EiffelSoftware.Library.Base.Kernel.Impl.Any.__n415ce26e1143ac253de07f5f(((object) (this)), a, b);
+            return global::EiffelSoftware.Library.Base.Kernel.Impl.Any.standard_equal(((object) (this)), a, b);
         }
 
         [global::System.Diagnostics.DebuggerStepThrough()]
         [global::System.Diagnostics.DebuggerHidden()]
         public virtual global::System.Boolean is_deep_equal([global::System.Runtime.InteropServices.InAttribute()] CALCU_EIFFEL other) {
-            return global::EiffelSoftware.Library.Base.Kernel.Impl.Any.__nac1b8aa2b334b13352aa1a63(((object) (this)), ((object) (other)));
+            return global::EiffelSoftware.Library.Base.Kernel.Impl.Any.is_deep_equal(((object) (this)), ((object) (other)));
         }
 
         [global::System.Diagnostics.DebuggerStepThrough()]
         [global::System.Diagnostics.DebuggerHidden()]
         public virtual global::System.Boolean deep_equal([global::System.Runtime.InteropServices.InAttribute()] object a, [global::System.Runtime.InteropServices.InAttribute()] object b) {
-            return global::EiffelSoftware.Library.Base.Kernel.Impl.Any.__n48613ec493db0b9341d4b65d(((object) (this)), a, b);
+            return global::EiffelSoftware.Library.Base.Kernel.Impl.Any.deep_equal(((object) (this)), a, b);
         }
 
         [global::System.Diagnostics.DebuggerStepThrough()]
         [global::System.Diagnostics.DebuggerHidden()]
         public virtual CALCU_EIFFEL twin() {
-            return ((root_cluster.CALCU_EIFFEL) (object) (global::EiffelSoftware.Library.Base.Kernel.Impl.Any.__nd301ff8bba4885c5f1099892(((object) (this)))));
+            return ((root_cluster.CALCU_EIFFEL) (object) (global::EiffelSoftware.Library.Base.Kernel.Impl.Any.twin(((object) (this)))));
         }
 
         [global::System.Diagnostics.DebuggerStepThrough()]
         [global::System.Diagnostics.DebuggerHidden()]
         public virtual void copy([global::System.Runtime.InteropServices.InAttribute()] CALCU_EIFFEL other) {
-            global::EiffelSoftware.Library.Base.Kernel.Impl.Any.__nf9d6d47388e18fd2696af57a(((object) (this)), ((object) (other)));
+            global::EiffelSoftware.Library.Base.Kernel.Impl.Any.copy(((object) (this)), ((object) (other)));
         }
 
         [global::System.Diagnostics.DebuggerStepThrough()]
         [global::System.Diagnostics.DebuggerHidden()]
         public virtual void standard_copy([global::System.Runtime.InteropServices.InAttribute()] CALCU_EIFFEL other) {
-            global::EiffelSoftware.Library.Base.Kernel.Impl.Any.__n9f5432edb2cbd2c76a1f78c0(((object) (this)), ((object) (other)));
+            global::EiffelSoftware.Library.Base.Kernel.Impl.Any.standard_copy(((object) (this)), ((object) (other)));
         }
 
         [global::System.Diagnostics.DebuggerStepThrough()]
         [global::System.Diagnostics.DebuggerHidden()]
         public virtual object clone([global::System.Runtime.InteropServices.InAttribute()] object other) {
-            return global::EiffelSoftware.Library.Base.Kernel.Impl.Any.__n43a9bc400a4cb9879559b26c(((object) (this)), other);
+            return global::EiffelSoftware.Library.Base.Kernel.Impl.Any.clone(((object) (this)), other);
         }
 
         [global::System.Diagnostics.DebuggerStepThrough()]
         [global::System.Diagnostics.DebuggerHidden()]
         public virtual object standard_clone([global::System.Runtime.InteropServices.InAttribute()] object other) {
-            return global::EiffelSoftware.Library.Base.Kernel.Impl.Any.__nb658bff7f449816b936704cf(((object) (this)), other);
+            return global::EiffelSoftware.Library.Base.Kernel.Impl.Any.standard_clone(((object) (this)), other);
         }
 
         public virtual CALCU_EIFFEL standard_twin() {
@@ -967,91 +967,91 @@ namespace root_cluster {
         [global::System.Diagnostics.DebuggerStepThrough()]
         [global::System.Diagnostics.DebuggerHidden()]
         public virtual CALCU_EIFFEL deep_twin() {
-            return ((root_cluster.CALCU_EIFFEL) (object) (global::EiffelSoftware.Library.Base.Kernel.Impl.Any.__nde82ac0c2f92445e862d6ddb(((object) (this)))));
+            return ((root_cluster.CALCU_EIFFEL) (object) (global::EiffelSoftware.Library.Base.Kernel.Impl.Any.deep_twin(((object) (this)))));
         }
 
         [global::System.Diagnostics.DebuggerStepThrough()]
         [global::System.Diagnostics.DebuggerHidden()]
         public virtual object deep_clone([global::System.Runtime.InteropServices.InAttribute()] object other) {
-            return global::EiffelSoftware.Library.Base.Kernel.Impl.Any.__n037b6ea3ddf71424ba33616c(((object) (this)), other);
+            return global::EiffelSoftware.Library.Base.Kernel.Impl.Any.deep_clone(((object) (this)), other);
         }
 
         [global::System.Diagnostics.DebuggerStepThrough()]
         [global::System.Diagnostics.DebuggerHidden()]
         public virtual void deep_copy([global::System.Runtime.InteropServices.InAttribute()] CALCU_EIFFEL other) {
-            global::EiffelSoftware.Library.Base.Kernel.Impl.Any.__nc969300d915edd836cb74b0f(((object) (this)), ((object) (other)));
+            global::EiffelSoftware.Library.Base.Kernel.Impl.Any.deep_copy(((object) (this)), ((object) (other)));
         }
 
         [global::System.Diagnostics.DebuggerStepThrough()]
         [global::System.Diagnostics.DebuggerHidden()]
         public virtual void internal_correct_mismatch() {
-            global::EiffelSoftware.Library.Base.Kernel.Impl.Any.__nc134f00532e858f595655a8e(((object) (this)));
+            global::EiffelSoftware.Library.Base.Kernel.Impl.Any.internal_correct_mismatch(((object) (this)));
         }
 
         [global::System.Diagnostics.DebuggerStepThrough()]
         [global::System.Diagnostics.DebuggerHidden()]
         public virtual global::EiffelSoftware.Library.Base.Kernel.StdFiles io() {
-            return global::EiffelSoftware.Library.Base.Kernel.Impl.Any.__nc60f135e32b2c49dc03d3977(((object) (this)));
+            return global::EiffelSoftware.Library.Base.Kernel.Impl.Any.io(((object) (this)));
         }
 
         [global::System.Diagnostics.DebuggerStepThrough()]
         [global::System.Diagnostics.DebuggerHidden()]
         public virtual global::EiffelSoftware.Library.Base.Kernel.String.String_8 @out() {
-            return global::EiffelSoftware.Library.Base.Kernel.Impl.Any.__nfbe842a38bbdccc797d9b1bf(((object) (this)));
+            return global::EiffelSoftware.Library.Base.Kernel.Impl.Any.@out(((object) (this)));
         }
 
         [global::System.Diagnostics.DebuggerHidden()]
         [global::System.Diagnostics.DebuggerStepThrough()]
         public virtual global::EiffelSoftware.Library.Base.Kernel.String.String_8 tagged_out() {
-            return global::EiffelSoftware.Library.Base.Kernel.Impl.Any.__n1de975690ed3c8f80ac7f5a7(((object) (this)));
+            return global::EiffelSoftware.Library.Base.Kernel.Impl.Any.tagged_out(((object) (this)));
         }
 
         [global::System.Diagnostics.DebuggerStepThrough()]
         [global::System.Diagnostics.DebuggerHidden()]
         public virtual void print([global::System.Runtime.InteropServices.InAttribute()] object o) {
-            global::EiffelSoftware.Library.Base.Kernel.Impl.Any.__n93c41d7bd76e292f42947581(((object) (this)), o);
+            global::EiffelSoftware.Library.Base.Kernel.Impl.Any.print(((object) (this)), o);
         }
 
         [global::System.Diagnostics.DebuggerStepThrough()]
         [global::System.Diagnostics.DebuggerHidden()]
         public virtual global::EiffelSoftware.Library.Base.Support.Dotnet.OperatingEnvironment operating_environment() {
-            return global::EiffelSoftware.Library.Base.Kernel.Impl.Any.__nd3946f54ace72c58156b433e(((object) (this)));
+            return global::EiffelSoftware.Library.Base.Kernel.Impl.Any.operating_environment(((object) (this)));
         }
 
         [global::System.Diagnostics.DebuggerStepThrough()]
         [global::System.Diagnostics.DebuggerHidden()]
         public virtual void default_create() {
-            global::EiffelSoftware.Library.Base.Kernel.Impl.Any.__n3138625182b116dd209847de(((object) (this)));
+            global::EiffelSoftware.Library.Base.Kernel.Impl.Any.default_create(((object) (this)));
         }
 
         [global::System.Diagnostics.DebuggerStepThrough()]
         [global::System.Diagnostics.DebuggerHidden()]
         public virtual void default_rescue() {
-            global::EiffelSoftware.Library.Base.Kernel.Impl.Any.__n226d6ee1009493970219bec5(((object) (this)));
+            global::EiffelSoftware.Library.Base.Kernel.Impl.Any.default_rescue(((object) (this)));
         }
 
         [global::System.Diagnostics.DebuggerStepThrough()]
         [global::System.Diagnostics.DebuggerHidden()]
         public virtual void do_nothing() {
-            global::EiffelSoftware.Library.Base.Kernel.Impl.Any.__n7dc6b1b0e55ce2dcb5a7df1e(((object) (this)));
+            global::EiffelSoftware.Library.Base.Kernel.Impl.Any.do_nothing(((object) (this)));
         }
 
         [global::System.Diagnostics.DebuggerStepThrough()]
         [global::System.Diagnostics.DebuggerHidden()]
         public virtual CALCU_EIFFEL @default() {
-            return ((root_cluster.CALCU_EIFFEL) (object) (global::EiffelSoftware.Library.Base.Kernel.Impl.Any.__n4322ef61b06b4ef5c4c64571(((object) (this)))));
+            return ((root_cluster.CALCU_EIFFEL) (object) (global::EiffelSoftware.Library.Base.Kernel.Impl.Any.@default(((object) (this)))));
         }
 
         [global::System.Diagnostics.DebuggerStepThrough()]
         [global::System.Diagnostics.DebuggerHidden()]
         public virtual System.IntPtr default_pointer() {
-            return global::EiffelSoftware.Library.Base.Kernel.Impl.Any.__ne4dcc33dbda08eed3d913db7(((object) (this)));
+            return global::EiffelSoftware.Library.Base.Kernel.Impl.Any.default_pointer(((object) (this)));
         }
 
         [global::System.Diagnostics.DebuggerStepThrough()]
         [global::System.Diagnostics.DebuggerHidden()]
         public virtual CALCU_EIFFEL as_attached() {
-            return ((root_cluster.CALCU_EIFFEL) (object) (global::EiffelSoftware.Library.Base.Kernel.Impl.Any.__n78674aaae649fec6ae39adbf(((object) (this)))));
+            return ((root_cluster.CALCU_EIFFEL) (object) (global::EiffelSoftware.Library.Base.Kernel.Impl.Any.as_attached(((object) (this)))));
         }
 
         public virtual global::EiffelSoftware.Library.Base.Kernel.Dotnet.TypeReference GeneratingType() {
@@ -1144,7 +1144,7 @@ namespace root_cluster {
         public static void _invariant(CALCU_EIFFEL Current) {
             // The class invariant is evaluated only when invariant checking is not already marked
             // as active for this type, which avoids re-entering the check.
-            if (!global::EiffelSoftware.Runtime.ISE_RUNTIME.is_invariant_checked_for(typeof(CALCU_EIFFEL).TypeHandle))            global::EiffelSoftware.Library.Base.Kernel.Impl.Any.__n29d6e55e21649ed2316d0459(((object) (Current)));
+            if (!global::EiffelSoftware.Runtime.ISE_RUNTIME.is_invariant_checked_for(typeof(CALCU_EIFFEL).TypeHandle))            global::EiffelSoftware.Library.Base.Kernel.Impl.Any._invariant(((object) (Current)));
         }
     }
 }
