@@ -33,7 +33,7 @@ namespace root_cluster {
             global::System.Boolean saved_precondition = global::EiffelSoftware.Runtime.ISE_RUNTIME.save_supplier_precondition(this.GetType());
             // sender is cast with "as", so a sender that is not a Button leaves btn null instead
             // of throwing here.
-            btn = ((global::System.Windows.Forms.Button) ((sender as global::System.Windows.Forms.Button)));
+            btn = sender as global::System.Windows.Forms.Button;
             // The non-void check runs only when precondition checking is enabled for this type.
             // When it is disabled, a null btn instead fails later, when its Text is read.
             if (global::EiffelSoftware.Runtime.ISE_RUNTIME.is_assertion_checked(this.GetType(), global::EiffelSoftware.Runtime.Enums.ASSERTION_LEVEL_ENUM.la_require, saved_precondition)) {
@@ -50,32 +50,26 @@ namespace root_cluster {
             {
                 // The box text is copied into a fresh Eiffel string. Appending then changes the
                 // copy, and the box only sees the result when its Text is assigned.
-                global::EiffelSoftware.Library.Base.Kernel.String.String_8 _local20_1 =  (new global::EiffelSoftware.Library.Base.Kernel.String.Impl.String_8());
-                ((global::EiffelSoftware.Library.Base.Kernel.String.ReadableString_8) _local20_1).MakeFromCil(((global::System.Windows.Forms.TextBox) (txt_formula)).Text);
-                global::EiffelSoftware.Runtime.ISE_RUNTIME.check_invariant(((global::System.Object) (_local20_1)), false);
-                if (_local20_1 is global::System.ValueType) _local20_1 = (global::EiffelSoftware.Library.Base.Kernel.String.String_8) global::EiffelSoftware.Runtime.ISE_RUNTIME.twin(_local20_1);
-                operacion_actual = _local20_1;
+                global::EiffelSoftware.Library.Base.Kernel.String.String_8 texto_caja =  (new global::EiffelSoftware.Library.Base.Kernel.String.Impl.String_8());
+                texto_caja.MakeFromCil(txt_formula.Text);
+                global::EiffelSoftware.Runtime.ISE_RUNTIME.check_invariant(((global::System.Object) (texto_caja)), false);
+                operacion_actual = texto_caja;
             }
-            global::EiffelSoftware.Library.Base.Kernel.String.String_8 _local20_3 = operacion_actual;
             global::EiffelSoftware.Runtime.ISE_RUNTIME.check_invariant(((global::System.Object) (operacion_actual)), true);
-            global::EiffelSoftware.Library.Base.Kernel.String.String_8 _local20_2 = operacion_actual;
-            global::EiffelSoftware.Library.Base.Kernel.String.ReadableString_8 _local20_4 =  (new global::EiffelSoftware.Library.Base.Kernel.String.Impl.String_8());
-            _local20_4.MakeFromCil(((global::System.Windows.Forms.ButtonBase) (btn)).Text);
-            global::EiffelSoftware.Runtime.ISE_RUNTIME.check_invariant(((global::System.Object) (_local20_4)), false);
-            if (_local20_4 is global::System.ValueType) _local20_4 = (global::EiffelSoftware.Library.Base.Kernel.String.ReadableString_8) global::EiffelSoftware.Runtime.ISE_RUNTIME.twin(_local20_4);
+            global::EiffelSoftware.Library.Base.Kernel.String.ReadableString_8 texto_boton =  (new global::EiffelSoftware.Library.Base.Kernel.String.Impl.String_8());
+            texto_boton.MakeFromCil(btn.Text);
+            global::EiffelSoftware.Runtime.ISE_RUNTIME.check_invariant(((global::System.Object) (texto_boton)), false);
             // The digit is appended with no separator, so pressing several digits in a row builds
             // one multi-digit operand.
-            _local20_2.Append(_local20_4);
-            global::EiffelSoftware.Runtime.ISE_RUNTIME.check_invariant(((global::System.Object) (_local20_3)), false);
+            operacion_actual.Append(texto_boton);
+            global::EiffelSoftware.Runtime.ISE_RUNTIME.check_invariant(((global::System.Object) (operacion_actual)), false);
             {
-                global::System.Windows.Forms.TextBox txt = ((global::System.Windows.Forms.TextBox) (txt_formula));
-                global::EiffelSoftware.Library.Base.Kernel.String.String_8 _local20_6 = operacion_actual;
                 global::EiffelSoftware.Runtime.ISE_RUNTIME.check_invariant(((global::System.Object) (operacion_actual)), true);
-                object _local20_5 = ((global::EiffelSoftware.Library.Base.Kernel.String.ReadableStringGeneral)operacion_actual).ToCil();
-                global::EiffelSoftware.Runtime.ISE_RUNTIME.check_invariant(((global::System.Object) (_local20_6)), false);
+                object cadena = ((global::EiffelSoftware.Library.Base.Kernel.String.ReadableStringGeneral)operacion_actual).ToCil();
+                global::EiffelSoftware.Runtime.ISE_RUNTIME.check_invariant(((global::System.Object) (operacion_actual)), false);
                 // Writing Text back replaces the whole box content. That is what makes the
                 // read-only box show the new expression.
-                txt.Text = (string) (object) (_local20_5);
+                txt_formula.Text = (string) (object) (cadena);
             }
             global::EiffelSoftware.Runtime.ISE_RUNTIME.restore_supplier_precondition(saved_precondition); return;
         }
@@ -96,7 +90,7 @@ namespace root_cluster {
             global::System.Windows.Forms.Button btn;
             global::EiffelSoftware.Library.Base.Kernel.String.String_8 operacion_actual;
             global::System.Boolean saved_precondition = global::EiffelSoftware.Runtime.ISE_RUNTIME.save_supplier_precondition(this.GetType());
-            btn = ((global::System.Windows.Forms.Button) ((sender as global::System.Windows.Forms.Button)));
+            btn = sender as global::System.Windows.Forms.Button;
             if (global::EiffelSoftware.Runtime.ISE_RUNTIME.is_assertion_checked(this.GetType(), global::EiffelSoftware.Runtime.Enums.ASSERTION_LEVEL_ENUM.la_require, saved_precondition)) {
                 global::EiffelSoftware.Runtime.ISE_RUNTIME.in_assertion = true;
                 if (btn == null) {
@@ -108,49 +102,39 @@ namespace root_cluster {
             {
                 // The same copy-modify-write pattern is used as in the digit handler. The box is
                 // updated only once, at the end.
-                global::EiffelSoftware.Library.Base.Kernel.String.String_8 _local21_1 =  (new global::EiffelSoftware.Library.Base.Kernel.String.Impl.String_8());
-                ((global::EiffelSoftware.Library.Base.Kernel.String.ReadableString_8) _local21_1).MakeFromCil(((global::System.Windows.Forms.TextBox) (txt_formula)).Text);
-                global::EiffelSoftware.Runtime.ISE_RUNTIME.check_invariant((object)(_local21_1), false);
-                if (_local21_1 is global::System.ValueType) _local21_1 = (global::EiffelSoftware.Library.Base.Kernel.String.String_8) global::EiffelSoftware.Runtime.ISE_RUNTIME.twin(_local21_1);
-                operacion_actual = _local21_1;
+                global::EiffelSoftware.Library.Base.Kernel.String.String_8 texto_caja =  (new global::EiffelSoftware.Library.Base.Kernel.String.Impl.String_8());
+                texto_caja.MakeFromCil(txt_formula.Text);
+                global::EiffelSoftware.Runtime.ISE_RUNTIME.check_invariant((object)(texto_caja), false);
+                operacion_actual = texto_caja;
             }
-            global::EiffelSoftware.Library.Base.Kernel.String.String_8 _local21_3 =  operacion_actual;
             global::EiffelSoftware.Runtime.ISE_RUNTIME.check_invariant((object)(operacion_actual), true);
-            global::EiffelSoftware.Library.Base.Kernel.String.String_8 _local21_2 =  operacion_actual;
             global::EiffelSoftware.Library.Base.Kernel.String.Impl.String_8 espacio_antes =  (new global::EiffelSoftware.Library.Base.Kernel.String.Impl.String_8());
             espacio_antes.MakeFromCil(" ");
             // The leading space separates the first operand from the symbol.
-            _local21_2.Append((global::EiffelSoftware.Library.Base.Kernel.String.ReadableString_8) espacio_antes);
-            global::EiffelSoftware.Runtime.ISE_RUNTIME.check_invariant((object)(_local21_3), false);
-            global::EiffelSoftware.Library.Base.Kernel.String.String_8 _local21_5 = operacion_actual;
+            operacion_actual.Append(espacio_antes);
+            global::EiffelSoftware.Runtime.ISE_RUNTIME.check_invariant((object)(operacion_actual), false);
             global::EiffelSoftware.Runtime.ISE_RUNTIME.check_invariant(((global::System.Object) (operacion_actual)), true);
-            global::EiffelSoftware.Library.Base.Kernel.String.String_8 _local21_4 = operacion_actual;
-            global::EiffelSoftware.Library.Base.Kernel.String.ReadableString_8 _local21_6 =  (new global::EiffelSoftware.Library.Base.Kernel.String.Impl.String_8());
-            _local21_6.MakeFromCil(((global::System.Windows.Forms.ButtonBase) (btn)).Text);
-            global::EiffelSoftware.Runtime.ISE_RUNTIME.check_invariant((object)(_local21_6), false);
-            if (_local21_6 is global::System.ValueType) _local21_6 = (global::EiffelSoftware.Library.Base.Kernel.String.ReadableString_8) global::EiffelSoftware.Runtime.ISE_RUNTIME.twin(_local21_6);
+            global::EiffelSoftware.Library.Base.Kernel.String.ReadableString_8 simbolo =  (new global::EiffelSoftware.Library.Base.Kernel.String.Impl.String_8());
+            simbolo.MakeFromCil(btn.Text);
+            global::EiffelSoftware.Runtime.ISE_RUNTIME.check_invariant((object)(simbolo), false);
             // The symbol is taken from the button caption, so the caption text is exactly what the
             // expression contains. Changing a caption changes the operator that is parsed.
-            _local21_4.Append(_local21_6);
-            global::EiffelSoftware.Runtime.ISE_RUNTIME.check_invariant((object)(_local21_5), false);
-            global::EiffelSoftware.Library.Base.Kernel.String.String_8 _local21_7 = operacion_actual;
+            operacion_actual.Append(simbolo);
+            global::EiffelSoftware.Runtime.ISE_RUNTIME.check_invariant((object)(operacion_actual), false);
             global::EiffelSoftware.Runtime.ISE_RUNTIME.check_invariant(((global::System.Object) (operacion_actual)), true);
-            global::EiffelSoftware.Library.Base.Kernel.String.String_8 _local21_8 = operacion_actual;
             global::EiffelSoftware.Library.Base.Kernel.String.Impl.String_8 espacio_despues =  (new global::EiffelSoftware.Library.Base.Kernel.String.Impl.String_8());
             espacio_despues.MakeFromCil(" ");
             // The trailing space means the next digit starts a new token. The result is a "num1 op
             // num2" layout with single spaces.
-            _local21_8.Append((global::EiffelSoftware.Library.Base.Kernel.String.ReadableString_8) espacio_despues);
-            global::EiffelSoftware.Runtime.ISE_RUNTIME.check_invariant((object)(_local21_7), false);
+            operacion_actual.Append(espacio_despues);
+            global::EiffelSoftware.Runtime.ISE_RUNTIME.check_invariant((object)(operacion_actual), false);
             {
-                global::System.Windows.Forms.TextBox txt = ((global::System.Windows.Forms.TextBox) (txt_formula));
-                global::EiffelSoftware.Library.Base.Kernel.String.String_8 _local21_10 = operacion_actual;
                 global::EiffelSoftware.Runtime.ISE_RUNTIME.check_invariant((object)(operacion_actual), true);
-                object _local21_9 = ((global::EiffelSoftware.Library.Base.Kernel.String.ReadableStringGeneral)operacion_actual).ToCil();
-                global::EiffelSoftware.Runtime.ISE_RUNTIME.check_invariant((object)(_local21_10), false);
+                object cadena = ((global::EiffelSoftware.Library.Base.Kernel.String.ReadableStringGeneral)operacion_actual).ToCil();
+                global::EiffelSoftware.Runtime.ISE_RUNTIME.check_invariant((object)(operacion_actual), false);
                 // Nothing stops a second operator from being appended. Pressing "+" twice gives
                 // "12 +  + ", and that input is rejected later by the equals handler.
-                txt.Text = (string) (object) (_local21_9);
+                txt_formula.Text = (string) (object) (cadena);
             }
             global::EiffelSoftware.Runtime.ISE_RUNTIME.restore_supplier_precondition(saved_precondition); return;
         }
@@ -611,13 +595,12 @@ namespace root_cluster {
             // The clear handler empties the box so the next digit starts a fresh expression.
             global::System.Boolean saved_precondition = global::EiffelSoftware.Runtime.ISE_RUNTIME.save_supplier_precondition(this.GetType());
             {
-                global::System.Windows.Forms.TextBox txt =  txt_formula;
                 global::EiffelSoftware.Library.Base.Kernel.String.Impl.String_8 texto = new global::EiffelSoftware.Library.Base.Kernel.String.Impl.String_8();
                 texto.MakeFromCil("");
                 global::EiffelSoftware.Runtime.ISE_RUNTIME.check_invariant((object)(texto), true);
-                object _local28_2 = ((global::EiffelSoftware.Library.Base.Kernel.String.ReadableStringGeneral)texto).ToCil();
+                object cadena = ((global::EiffelSoftware.Library.Base.Kernel.String.ReadableStringGeneral)texto).ToCil();
                 global::EiffelSoftware.Runtime.ISE_RUNTIME.check_invariant((object)(texto), false);
-                txt.Text = (string) (object) (_local28_2);
+                txt_formula.Text = (string) (object) (cadena);
             }
             global::EiffelSoftware.Runtime.ISE_RUNTIME.restore_supplier_precondition(saved_precondition); return;
         }
@@ -672,36 +655,36 @@ namespace root_cluster {
                         {
                             // An empty box is not parsed. It falls through to the message check
                             // below.
-                            global::System.Boolean _local29_3= !((global::System.Windows.Forms.TextBox) (txt_formula)).Text.Equals((global::System.Object) global::System.String.Empty);
-                            if (_local29_3) {
+                            global::System.Boolean hay_operacion = !txt_formula.Text.Equals(global::System.String.Empty);
+                            if (hay_operacion) {
                                 parser = new global::Demo.Localize.ParseUtil.Parser();
                                 // The parser splits the box text into two operands and an
                                 // operator. The text comes from the button handlers, so it looks
                                 // like "12 + 3", with a single space on each side of the operator.
-                                argumentos = parser.Parse(((global::System.Windows.Forms.TextBox) (txt_formula)).Text);
+                                argumentos = parser.Parse(txt_formula.Text);
                                 // Both operands go through Convert.ToInt32 before evaluation. Text
                                 // that is not numeric, or that falls outside the Int32 range,
                                 // throws here and is handled by the retry path.
                                 calculadora = new global::Demo.Localize.Math.IntegerMath();
-                                ((global::System.Windows.Forms.TextBox) (txt_formula)).Text = calculadora.GetResult((System.Convert.ToInt32(argumentos.Arg1)), argumentos.Op, (System.Convert.ToInt32(argumentos.Arg2)));
+                                txt_formula.Text = calculadora.GetResult(System.Convert.ToInt32(argumentos.Arg1), argumentos.Op, System.Convert.ToInt32(argumentos.Arg2));
                             }
                         }
                         {
                             // This check runs after the calculation block, not in place of it. An
                             // empty box, and also a calculation whose result text is empty, both
                             // end in the same message.
-                            global::System.Boolean _local29_6= ((global::System.Windows.Forms.TextBox) (txt_formula)).Text.Equals((global::System.Object) global::System.String.Empty);
-                            if (_local29_6) {
+                            global::System.Boolean sin_operacion = txt_formula.Text.Equals(global::System.String.Empty);
+                            if (sin_operacion) {
                                 {
                                     global::EiffelSoftware.Library.Base.Kernel.String.Impl.String_8 texto = new global::EiffelSoftware.Library.Base.Kernel.String.Impl.String_8();
                                     texto.MakeFromCil("Invalid calculation entered.\n\n  Enter \'num1\' \'op\' \'num2\'\n\n");
                                     global::EiffelSoftware.Runtime.ISE_RUNTIME.check_invariant((object)(texto), true);
-                                    object _local29_7 = ((global::EiffelSoftware.Library.Base.Kernel.String.ReadableStringGeneral)texto).ToCil();
+                                    object cadena = ((global::EiffelSoftware.Library.Base.Kernel.String.ReadableStringGeneral)texto).ToCil();
                                     global::EiffelSoftware.Runtime.ISE_RUNTIME.check_invariant((object)(texto), false);
                                     // The dialog result is stored but nothing reads it. The
                                     // message only informs the user, and the box text is left
                                     // unchanged.
-                                    resultado_dialogo = global::System.Windows.Forms.MessageBox.Show((string) (object) (_local29_7));
+                                    resultado_dialogo = global::System.Windows.Forms.MessageBox.Show((string) (object) (cadena));
                                 }
                             }
                         }
@@ -712,9 +695,9 @@ namespace root_cluster {
                             global::EiffelSoftware.Library.Base.Kernel.String.Impl.String_8 texto = new global::EiffelSoftware.Library.Base.Kernel.String.Impl.String_8();
                             texto.MakeFromCil("Invalid calculation entered.\n\n  Enter \'num1\' \'op\' \'num2\'\n\n");
                             global::EiffelSoftware.Runtime.ISE_RUNTIME.check_invariant((object)(texto), true);
-                            object _local29_9 = ((global::EiffelSoftware.Library.Base.Kernel.String.ReadableStringGeneral)texto).ToCil();
+                            object cadena = ((global::EiffelSoftware.Library.Base.Kernel.String.ReadableStringGeneral)texto).ToCil();
                             global::EiffelSoftware.Runtime.ISE_RUNTIME.check_invariant((object)(texto), false);
-                            resultado_dialogo = global::System.Windows.Forms.MessageBox.Show((string) (object) (_local29_9));
+                            resultado_dialogo = global::System.Windows.Forms.MessageBox.Show((string) (object) (cadena));
                         }
                     }
                     // On success the runtime state is restored from the copies taken on entry,

@@ -34,11 +34,6 @@ namespace EiffelSoftware.Runtime {
             last_exception = saved;
         }
 
-        // A boxed value is copied; any other object is returned as it is.
-        public static object twin(object o) {
-            return global::System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(o);
-        }
-
         // The strings passed here declare no invariant, so there is nothing to check.
         public static void check_invariant(object o, bool entry) {
         }
