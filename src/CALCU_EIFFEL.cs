@@ -425,14 +425,14 @@ namespace root_cluster {
                 _local24_101.Text = (string) (object) (_local24_103);
             }
             {
-                int temp3;
+                int i;
                 // This loop runs only after all ten slots have been created above. Running it
                 // earlier would hit null entries in lista_botones.
-                for (temp3 = 0; (temp3 != 10); temp3++) {
+                for (i = 0; (i != lista_botones.Length); i++) {
                     // Each 30-pixel button sits on the 40-pixel grid, which leaves a 10-pixel gap
                     // between buttons.
-                    lista_botones[(temp3)].Size = new global::System.Drawing.Size(30, 30);
-                    global::System.Windows.Forms.Button _local24_108 = lista_botones[(temp3)];
+                    lista_botones[(i)].Size = new global::System.Drawing.Size(30, 30);
+                    global::System.Windows.Forms.Button _local24_108 = lista_botones[(i)];
                     // Every digit button shares one handler, which reads the caption of the button
                     // that was clicked.
                     _local24_108.Click += (new global::System.EventHandler(agregar_numero_a_text_box));
@@ -509,11 +509,11 @@ namespace root_cluster {
                 _local24_134.Text = (string) (object) (_local24_136);
             }
             {
-                int temp4;
+                int i;
                 // Like the digit loop, this one needs all four operator slots filled first.
-                for (temp4 = 0; (temp4 != 4); temp4++) {
-                    lista_btns_operaciones[(temp4)].Size = new global::System.Drawing.Size(30, 30);
-                    global::System.Windows.Forms.Button _local24_139 = lista_btns_operaciones[(temp4)];
+                for (i = 0; (i != lista_btns_operaciones.Length); i++) {
+                    lista_btns_operaciones[(i)].Size = new global::System.Drawing.Size(30, 30);
+                    global::System.Windows.Forms.Button _local24_139 = lista_btns_operaciones[(i)];
                     _local24_139.Click += (new global::System.EventHandler(agregar_simbolo_operacion));
                 }
             }
@@ -563,19 +563,17 @@ namespace root_cluster {
                 _local24_166.Add(((global::System.Windows.Forms.Control) ((global::System.Windows.Forms.Button) btn_borrar)));
             }
             {
-                int temp5;
-                // The loop bounds of 10 and 4 match the array lengths allocated above. The bounds
-                // and the array sizes have to change together.
-                for (temp5 = 0; (temp5 != 10); temp5++) {
+                int i;
+                for (i = 0; (i != lista_botones.Length); i++) {
                     global::System.Windows.Forms.Control.ControlCollection _local24_169 = Controls;
-                    _local24_169.Add(((global::System.Windows.Forms.Control) ((global::System.Windows.Forms.Button) lista_botones[(temp5)])));
+                    _local24_169.Add(((global::System.Windows.Forms.Control) ((global::System.Windows.Forms.Button) lista_botones[(i)])));
                 }
             }
             {
-                int temp6;
-                for (temp6 = 0; (temp6 != 4); temp6++) {
+                int i;
+                for (i = 0; (i != lista_btns_operaciones.Length); i++) {
                     global::System.Windows.Forms.Control.ControlCollection _local24_172 = Controls;
-                    _local24_172.Add(((global::System.Windows.Forms.Control) ((global::System.Windows.Forms.Button) lista_btns_operaciones[(temp6)])));
+                    _local24_172.Add(((global::System.Windows.Forms.Control) ((global::System.Windows.Forms.Button) lista_btns_operaciones[(i)])));
                 }
             }
             global::EiffelSoftware.Runtime.ISE_RUNTIME.restore_supplier_precondition(saved_precondition); return;
