@@ -197,9 +197,7 @@ namespace root_cluster {
                 ClientSize = new global::System.Drawing.Size(250, 230);
             }
             {
-                global::System.Drawing.Point[] _local24_11 =  (new global::System.Drawing.Point[1]);
-                _local24_11[0] =  (new global::System.Drawing.Point(8, 10));
-                lbl_formula.Location = ((global::System.Drawing.Point) _local24_11[0]);
+                lbl_formula.Location = new global::System.Drawing.Point(8, 10);
             }
             {
                 global::System.Windows.Forms.Label _local24_13 = lbl_formula;
@@ -214,9 +212,7 @@ namespace root_cluster {
                 lbl_formula.Size = new global::System.Drawing.Size(155, 20);
             }
             {
-                global::System.Drawing.Point[] _local24_19 =  (new global::System.Drawing.Point[1]);
-                _local24_19[0] =  (new global::System.Drawing.Point(8, 28));
-                txt_formula.Location = ((global::System.Drawing.Point) _local24_19[0]);
+                txt_formula.Location = new global::System.Drawing.Point(8, 28);
             }
             {
                 txt_formula.TabIndex = 0;
@@ -230,9 +226,7 @@ namespace root_cluster {
                 txt_formula.ReadOnly = true;
             }
             {
-                global::System.Drawing.Point[] _local24_24 =  (new global::System.Drawing.Point[1]);
-                _local24_24[0] =  (new global::System.Drawing.Point(165, 28));
-                btn_borrar.Location = ((global::System.Drawing.Point) _local24_24[0]);
+                btn_borrar.Location = new global::System.Drawing.Point(165, 28);
             }
             {
                 btn_borrar.Size = new global::System.Drawing.Size(80, 25);
@@ -256,9 +250,7 @@ namespace root_cluster {
                 lista_botones[0] = (new global::System.Windows.Forms.Button());
             }
             {
-                global::System.Drawing.Point[] _local24_36 =  (new global::System.Drawing.Point[1]);
-                _local24_36[0] =  (new global::System.Drawing.Point(8, 180));
-                lista_botones[0].Location = ((global::System.Drawing.Point) _local24_36[0]);
+                lista_botones[0].Location = new global::System.Drawing.Point(8, 180);
             }
             {
                 global::System.Windows.Forms.Button _local24_38 = lista_botones[0];
@@ -273,11 +265,9 @@ namespace root_cluster {
                 lista_botones[1] = (new global::System.Windows.Forms.Button());
             }
             {
-                global::System.Drawing.Point[] _local24_43 =  (new global::System.Drawing.Point[1]);
-                _local24_43[0] =  (new global::System.Drawing.Point(8, 60));
                 // The digits 1 to 9 form a three-by-three grid. The columns are at x 8, 48 and 88,
                 // 40 pixels apart, and the rows are at y 60, 100 and 140.
-                lista_botones[1].Location = ((global::System.Drawing.Point) _local24_43[0]);
+                lista_botones[1].Location = new global::System.Drawing.Point(8, 60);
             }
             {
                 global::System.Windows.Forms.Button _local24_45 = lista_botones[1];
@@ -292,9 +282,7 @@ namespace root_cluster {
                 lista_botones[2] = (new global::System.Windows.Forms.Button());
             }
             {
-                global::System.Drawing.Point[] _local24_50 =  (new global::System.Drawing.Point[1]);
-                _local24_50[0] =  (new global::System.Drawing.Point(48, 60));
-                lista_botones[2].Location = ((global::System.Drawing.Point) _local24_50[0]);
+                lista_botones[2].Location = new global::System.Drawing.Point(48, 60);
             }
             {
                 global::System.Windows.Forms.Button _local24_52 = lista_botones[2];
@@ -309,9 +297,7 @@ namespace root_cluster {
                 lista_botones[3] = (new global::System.Windows.Forms.Button());
             }
             {
-                global::System.Drawing.Point[] _local24_57 =  (new global::System.Drawing.Point[1]);
-                _local24_57[0] =  (new global::System.Drawing.Point(88, 60));
-                lista_botones[3].Location = ((global::System.Drawing.Point) _local24_57[0]);
+                lista_botones[3].Location = new global::System.Drawing.Point(88, 60);
             }
             {
                 global::System.Windows.Forms.Button _local24_59 = lista_botones[3];
@@ -326,9 +312,7 @@ namespace root_cluster {
                 lista_botones[4] = (new global::System.Windows.Forms.Button());
             }
             {
-                global::System.Drawing.Point[] _local24_64 =  (new global::System.Drawing.Point[1]);
-                _local24_64[0] =  (new global::System.Drawing.Point(8, 100));
-                lista_botones[4].Location = ((global::System.Drawing.Point) _local24_64[0]);
+                lista_botones[4].Location = new global::System.Drawing.Point(8, 100);
             }
             {
                 global::System.Windows.Forms.Button _local24_66 = lista_botones[4];
@@ -343,9 +327,7 @@ namespace root_cluster {
                 lista_botones[5] = (new global::System.Windows.Forms.Button());
             }
             {
-                global::System.Drawing.Point[] _local24_71 =  (new global::System.Drawing.Point[1]);
-                _local24_71[0] =  (new global::System.Drawing.Point(48, 100));
-                lista_botones[5].Location = ((global::System.Drawing.Point) _local24_71[0]);
+                lista_botones[5].Location = new global::System.Drawing.Point(48, 100);
             }
             {
                 global::System.Windows.Forms.Button _local24_73 = lista_botones[5];
@@ -360,9 +342,7 @@ namespace root_cluster {
                 lista_botones[6] = (new global::System.Windows.Forms.Button());
             }
             {
-                global::System.Drawing.Point[] _local24_78 =  (new global::System.Drawing.Point[1]);
-                _local24_78[0] =  (new global::System.Drawing.Point(88, 100));
-                lista_botones[6].Location = ((global::System.Drawing.Point) _local24_78[0]);
+                lista_botones[6].Location = new global::System.Drawing.Point(88, 100);
             }
             {
                 global::System.Windows.Forms.Button _local24_80 = lista_botones[6];
@@ -377,9 +357,7 @@ namespace root_cluster {
                 lista_botones[7] = (new global::System.Windows.Forms.Button());
             }
             {
-                global::System.Drawing.Point[] _local24_85 =  (new global::System.Drawing.Point[1]);
-                _local24_85[0] =  (new global::System.Drawing.Point(8, 140));
-                lista_botones[7].Location = ((global::System.Drawing.Point) _local24_85[0]);
+                lista_botones[7].Location = new global::System.Drawing.Point(8, 140);
             }
             {
                 global::System.Windows.Forms.Button _local24_87 = lista_botones[7];
@@ -394,9 +372,7 @@ namespace root_cluster {
                 lista_botones[8] = (new global::System.Windows.Forms.Button());
             }
             {
-                global::System.Drawing.Point[] _local24_92 =  (new global::System.Drawing.Point[1]);
-                _local24_92[0] =  (new global::System.Drawing.Point(48, 140));
-                lista_botones[8].Location = ((global::System.Drawing.Point) _local24_92[0]);
+                lista_botones[8].Location = new global::System.Drawing.Point(48, 140);
             }
             {
                 global::System.Windows.Forms.Button _local24_94 = lista_botones[8];
@@ -411,9 +387,7 @@ namespace root_cluster {
                 lista_botones[9] = (new global::System.Windows.Forms.Button());
             }
             {
-                global::System.Drawing.Point[] _local24_99 =  (new global::System.Drawing.Point[1]);
-                _local24_99[0] =  (new global::System.Drawing.Point(88, 140));
-                lista_botones[9].Location = ((global::System.Drawing.Point) _local24_99[0]);
+                lista_botones[9].Location = new global::System.Drawing.Point(88, 140);
             }
             {
                 global::System.Windows.Forms.Button _local24_101 = lista_botones[9];
@@ -442,11 +416,9 @@ namespace root_cluster {
                 lista_btns_operaciones[0] = (new global::System.Windows.Forms.Button());
             }
             {
-                global::System.Drawing.Point[] _local24_111 =  (new global::System.Drawing.Point[1]);
                 // The operators sit in a fourth column at x 128. Their rows are y 60, 100, 140 and
                 // 180, so "/" lines up with the bottom row.
-                _local24_111[0] =  (new global::System.Drawing.Point(128, 60));
-                lista_btns_operaciones[0].Location = ((global::System.Drawing.Point) _local24_111[0]);
+                lista_btns_operaciones[0].Location = new global::System.Drawing.Point(128, 60);
             }
             {
                 global::System.Windows.Forms.Button _local24_113 = lista_btns_operaciones[0];
@@ -461,9 +433,7 @@ namespace root_cluster {
                 lista_btns_operaciones[1] = (new global::System.Windows.Forms.Button());
             }
             {
-                global::System.Drawing.Point[] _local24_118 =  (new global::System.Drawing.Point[1]);
-                _local24_118[0] =  (new global::System.Drawing.Point(128, 100));
-                lista_btns_operaciones[1].Location = ((global::System.Drawing.Point) _local24_118[0]);
+                lista_btns_operaciones[1].Location = new global::System.Drawing.Point(128, 100);
             }
             {
                 global::System.Windows.Forms.Button _local24_120 = lista_btns_operaciones[1];
@@ -478,9 +448,7 @@ namespace root_cluster {
                 lista_btns_operaciones[2] = (new global::System.Windows.Forms.Button());
             }
             {
-                global::System.Drawing.Point[] _local24_125 =  (new global::System.Drawing.Point[1]);
-                _local24_125[0] =  (new global::System.Drawing.Point(128, 140));
-                lista_btns_operaciones[2].Location = ((global::System.Drawing.Point) _local24_125[0]);
+                lista_btns_operaciones[2].Location = new global::System.Drawing.Point(128, 140);
             }
             {
                 global::System.Windows.Forms.Button _local24_127 = lista_btns_operaciones[2];
@@ -495,9 +463,7 @@ namespace root_cluster {
                 lista_btns_operaciones[3] = (new global::System.Windows.Forms.Button());
             }
             {
-                global::System.Drawing.Point[] _local24_132 =  (new global::System.Drawing.Point[1]);
-                _local24_132[0] =  (new global::System.Drawing.Point(128, 180));
-                lista_btns_operaciones[3].Location = ((global::System.Drawing.Point) _local24_132[0]);
+                lista_btns_operaciones[3].Location = new global::System.Drawing.Point(128, 180);
             }
             {
                 global::System.Windows.Forms.Button _local24_134 = lista_btns_operaciones[3];
@@ -518,11 +484,9 @@ namespace root_cluster {
                 }
             }
             {
-                global::System.Drawing.Point[] _local24_141 =  (new global::System.Drawing.Point[1]);
-                _local24_141[0] =  (new global::System.Drawing.Point(48, 180));
                 // The equals button starts at x 48 and is 70 wide, so it ends at x 118. That is
                 // just before the "/" button at x 128.
-                btn_igual.Location = ((global::System.Drawing.Point) _local24_141[0]);
+                btn_igual.Location = new global::System.Drawing.Point(48, 180);
             }
             {
                 btn_igual.Size = new global::System.Drawing.Size(70, 30);
