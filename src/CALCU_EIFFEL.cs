@@ -148,43 +148,43 @@ namespace root_cluster {
             // run before Application.Run so the form appears fully populated.
             global::System.Boolean saved_precondition = global::EiffelSoftware.Runtime.ISE_RUNTIME.save_supplier_precondition(this.GetType());
             {
-                global::System.ComponentModel.Container _local24_1 =  (new global::System.ComponentModel.Container());
-                components = ((global::System.ComponentModel.Container) _local24_1);
+                global::System.ComponentModel.Container contenedor =  (new global::System.ComponentModel.Container());
+                components = ((global::System.ComponentModel.Container) contenedor);
             }
             {
-                global::System.Windows.Forms.TextBox _local24_2 =  (new global::System.Windows.Forms.TextBox());
-                txt_formula = ((global::System.Windows.Forms.TextBox) _local24_2);
+                global::System.Windows.Forms.TextBox caja =  (new global::System.Windows.Forms.TextBox());
+                txt_formula = ((global::System.Windows.Forms.TextBox) caja);
             }
             {
-                global::System.Windows.Forms.Label _local24_3 =  (new global::System.Windows.Forms.Label());
-                lbl_formula = ((global::System.Windows.Forms.Label) _local24_3);
+                global::System.Windows.Forms.Label etiqueta =  (new global::System.Windows.Forms.Label());
+                lbl_formula = ((global::System.Windows.Forms.Label) etiqueta);
             }
             {
-                global::System.Windows.Forms.Button _local24_4 =  (new global::System.Windows.Forms.Button());
-                btn_igual = ((global::System.Windows.Forms.Button) _local24_4);
+                global::System.Windows.Forms.Button boton =  (new global::System.Windows.Forms.Button());
+                btn_igual = ((global::System.Windows.Forms.Button) boton);
             }
             {
-                global::System.Windows.Forms.Button _local24_5 =  (new global::System.Windows.Forms.Button());
-                btn_borrar = ((global::System.Windows.Forms.Button) _local24_5);
+                global::System.Windows.Forms.Button boton =  (new global::System.Windows.Forms.Button());
+                btn_borrar = ((global::System.Windows.Forms.Button) boton);
             }
             {
                 // The ten digit slots are indexed by the digit value. Index 0 holds the "0" button
                 // and index 9 holds the "9" button.
-                global::System.Windows.Forms.Button[] _local24_6 = new global::System.Windows.Forms.Button[10];
-                lista_botones = ((global::System.Windows.Forms.Button[]) (_local24_6));
+                global::System.Windows.Forms.Button[] botones = new global::System.Windows.Forms.Button[10];
+                lista_botones = ((global::System.Windows.Forms.Button[]) (botones));
             }
             {
                 // The four operator slots are, in order, "+", "-", "*" and "/".
-                global::System.Windows.Forms.Button[] _local24_7 = new global::System.Windows.Forms.Button[4];
-                lista_btns_operaciones = ((global::System.Windows.Forms.Button[]) (_local24_7));
+                global::System.Windows.Forms.Button[] botones = new global::System.Windows.Forms.Button[4];
+                lista_btns_operaciones = ((global::System.Windows.Forms.Button[]) (botones));
             }
             {
                 global::EiffelSoftware.Library.Base.Kernel.String.Impl.String_8 texto = new global::EiffelSoftware.Library.Base.Kernel.String.Impl.String_8();
                 texto.MakeFromCil("CALCU_EIFFEL");
                 global::EiffelSoftware.Runtime.ISE_RUNTIME.check_invariant((object)(texto), true);
-                object _local24_9 = ((global::EiffelSoftware.Library.Base.Kernel.String.ReadableStringGeneral)texto).ToCil();
+                object cadena = ((global::EiffelSoftware.Library.Base.Kernel.String.ReadableStringGeneral)texto).ToCil();
                 global::EiffelSoftware.Runtime.ISE_RUNTIME.check_invariant((object)(texto), false);
-                Text = (string) (object) (_local24_9);
+                Text = (string) (object) (cadena);
             }
             {
                 // Base font metrics of 5 by 13 are used for autoscaling the hard-coded positions
@@ -200,13 +200,13 @@ namespace root_cluster {
                 lbl_formula.Location = new global::System.Drawing.Point(8, 10);
             }
             {
-                global::System.Windows.Forms.Label _local24_13 = lbl_formula;
+                global::System.Windows.Forms.Label etiqueta = lbl_formula;
                 global::EiffelSoftware.Library.Base.Kernel.String.Impl.String_8 texto = new global::EiffelSoftware.Library.Base.Kernel.String.Impl.String_8();
                 texto.MakeFromCil("OPERACIÓN:");
                 global::EiffelSoftware.Runtime.ISE_RUNTIME.check_invariant((object)(texto), true);
-                object _local24_15 = ((global::EiffelSoftware.Library.Base.Kernel.String.ReadableStringGeneral)texto).ToCil();
+                object cadena = ((global::EiffelSoftware.Library.Base.Kernel.String.ReadableStringGeneral)texto).ToCil();
                 global::EiffelSoftware.Runtime.ISE_RUNTIME.check_invariant((object)(texto), false);
-                _local24_13.Text = (string) (object) (_local24_15);
+                etiqueta.Text = (string) (object) (cadena);
             }
             {
                 lbl_formula.Size = new global::System.Drawing.Size(155, 20);
@@ -232,18 +232,18 @@ namespace root_cluster {
                 btn_borrar.Size = new global::System.Drawing.Size(80, 25);
             }
             {
-                global::System.Windows.Forms.Button _local24_29 = btn_borrar;
+                global::System.Windows.Forms.Button boton = btn_borrar;
                 global::EiffelSoftware.Library.Base.Kernel.String.Impl.String_8 texto = new global::EiffelSoftware.Library.Base.Kernel.String.Impl.String_8();
                 texto.MakeFromCil("BORRAR");
                 global::EiffelSoftware.Runtime.ISE_RUNTIME.check_invariant((object)(texto), true);
-                object _local24_31 = ((global::EiffelSoftware.Library.Base.Kernel.String.ReadableStringGeneral)texto).ToCil();
+                object cadena = ((global::EiffelSoftware.Library.Base.Kernel.String.ReadableStringGeneral)texto).ToCil();
                 global::EiffelSoftware.Runtime.ISE_RUNTIME.check_invariant((object)(texto), false);
-                _local24_29.Text = (string) (object) (_local24_31);
+                boton.Text = (string) (object) (cadena);
             }
             {
-                global::System.Windows.Forms.Button _local24_33 = btn_borrar;
+                global::System.Windows.Forms.Button boton = btn_borrar;
                 // The clear button is wired to empty the box.
-                _local24_33.Click += (new global::System.EventHandler(limpiar_operacion));
+                boton.Click += (new global::System.EventHandler(limpiar_operacion));
             }
             {
                 // The zero button sits alone on the bottom row at x 8, next to the equals button.
@@ -253,13 +253,13 @@ namespace root_cluster {
                 lista_botones[0].Location = new global::System.Drawing.Point(8, 180);
             }
             {
-                global::System.Windows.Forms.Button _local24_38 = lista_botones[0];
+                global::System.Windows.Forms.Button boton = lista_botones[0];
                 global::EiffelSoftware.Library.Base.Kernel.String.Impl.String_8 texto = new global::EiffelSoftware.Library.Base.Kernel.String.Impl.String_8();
                 texto.MakeFromCil("0");
                 global::EiffelSoftware.Runtime.ISE_RUNTIME.check_invariant((object)(texto), true);
-                object _local24_40 = ((global::EiffelSoftware.Library.Base.Kernel.String.ReadableStringGeneral)texto).ToCil();
+                object cadena = ((global::EiffelSoftware.Library.Base.Kernel.String.ReadableStringGeneral)texto).ToCil();
                 global::EiffelSoftware.Runtime.ISE_RUNTIME.check_invariant((object)(texto), false);
-                _local24_38.Text = (string) (object) (_local24_40);
+                boton.Text = (string) (object) (cadena);
             }
             {
                 lista_botones[1] = (new global::System.Windows.Forms.Button());
@@ -270,13 +270,13 @@ namespace root_cluster {
                 lista_botones[1].Location = new global::System.Drawing.Point(8, 60);
             }
             {
-                global::System.Windows.Forms.Button _local24_45 = lista_botones[1];
+                global::System.Windows.Forms.Button boton = lista_botones[1];
                 global::EiffelSoftware.Library.Base.Kernel.String.Impl.String_8 texto = new global::EiffelSoftware.Library.Base.Kernel.String.Impl.String_8();
                 texto.MakeFromCil("1");
                 global::EiffelSoftware.Runtime.ISE_RUNTIME.check_invariant((object)(texto), true);
-                object _local24_47 = ((global::EiffelSoftware.Library.Base.Kernel.String.ReadableStringGeneral)texto).ToCil();
+                object cadena = ((global::EiffelSoftware.Library.Base.Kernel.String.ReadableStringGeneral)texto).ToCil();
                 global::EiffelSoftware.Runtime.ISE_RUNTIME.check_invariant((object)(texto), false);
-                _local24_45.Text = (string) (object) (_local24_47);
+                boton.Text = (string) (object) (cadena);
             }
             {
                 lista_botones[2] = (new global::System.Windows.Forms.Button());
@@ -285,13 +285,13 @@ namespace root_cluster {
                 lista_botones[2].Location = new global::System.Drawing.Point(48, 60);
             }
             {
-                global::System.Windows.Forms.Button _local24_52 = lista_botones[2];
+                global::System.Windows.Forms.Button boton = lista_botones[2];
                 global::EiffelSoftware.Library.Base.Kernel.String.Impl.String_8 texto = new global::EiffelSoftware.Library.Base.Kernel.String.Impl.String_8();
                 texto.MakeFromCil("2");
                 global::EiffelSoftware.Runtime.ISE_RUNTIME.check_invariant((object)(texto), true);
-                object _local24_54 = ((global::EiffelSoftware.Library.Base.Kernel.String.ReadableStringGeneral)texto).ToCil();
+                object cadena = ((global::EiffelSoftware.Library.Base.Kernel.String.ReadableStringGeneral)texto).ToCil();
                 global::EiffelSoftware.Runtime.ISE_RUNTIME.check_invariant((object)(texto), false);
-                _local24_52.Text = (string) (object) (_local24_54);
+                boton.Text = (string) (object) (cadena);
             }
             {
                 lista_botones[3] = (new global::System.Windows.Forms.Button());
@@ -300,13 +300,13 @@ namespace root_cluster {
                 lista_botones[3].Location = new global::System.Drawing.Point(88, 60);
             }
             {
-                global::System.Windows.Forms.Button _local24_59 = lista_botones[3];
+                global::System.Windows.Forms.Button boton = lista_botones[3];
                 global::EiffelSoftware.Library.Base.Kernel.String.Impl.String_8 texto = new global::EiffelSoftware.Library.Base.Kernel.String.Impl.String_8();
                 texto.MakeFromCil("3");
                 global::EiffelSoftware.Runtime.ISE_RUNTIME.check_invariant((object)(texto), true);
-                object _local24_61 = ((global::EiffelSoftware.Library.Base.Kernel.String.ReadableStringGeneral)texto).ToCil();
+                object cadena = ((global::EiffelSoftware.Library.Base.Kernel.String.ReadableStringGeneral)texto).ToCil();
                 global::EiffelSoftware.Runtime.ISE_RUNTIME.check_invariant((object)(texto), false);
-                _local24_59.Text = (string) (object) (_local24_61);
+                boton.Text = (string) (object) (cadena);
             }
             {
                 lista_botones[4] = (new global::System.Windows.Forms.Button());
@@ -315,13 +315,13 @@ namespace root_cluster {
                 lista_botones[4].Location = new global::System.Drawing.Point(8, 100);
             }
             {
-                global::System.Windows.Forms.Button _local24_66 = lista_botones[4];
+                global::System.Windows.Forms.Button boton = lista_botones[4];
                 global::EiffelSoftware.Library.Base.Kernel.String.Impl.String_8 texto = new global::EiffelSoftware.Library.Base.Kernel.String.Impl.String_8();
                 texto.MakeFromCil("4");
                 global::EiffelSoftware.Runtime.ISE_RUNTIME.check_invariant((object)(texto), true);
-                object _local24_68 = ((global::EiffelSoftware.Library.Base.Kernel.String.ReadableStringGeneral)texto).ToCil();
+                object cadena = ((global::EiffelSoftware.Library.Base.Kernel.String.ReadableStringGeneral)texto).ToCil();
                 global::EiffelSoftware.Runtime.ISE_RUNTIME.check_invariant((object)(texto), false);
-                _local24_66.Text = (string) (object) (_local24_68);
+                boton.Text = (string) (object) (cadena);
             }
             {
                 lista_botones[5] = (new global::System.Windows.Forms.Button());
@@ -330,13 +330,13 @@ namespace root_cluster {
                 lista_botones[5].Location = new global::System.Drawing.Point(48, 100);
             }
             {
-                global::System.Windows.Forms.Button _local24_73 = lista_botones[5];
+                global::System.Windows.Forms.Button boton = lista_botones[5];
                 global::EiffelSoftware.Library.Base.Kernel.String.Impl.String_8 texto = new global::EiffelSoftware.Library.Base.Kernel.String.Impl.String_8();
                 texto.MakeFromCil("5");
                 global::EiffelSoftware.Runtime.ISE_RUNTIME.check_invariant((object)(texto), true);
-                object _local24_75 = ((global::EiffelSoftware.Library.Base.Kernel.String.ReadableStringGeneral)texto).ToCil();
+                object cadena = ((global::EiffelSoftware.Library.Base.Kernel.String.ReadableStringGeneral)texto).ToCil();
                 global::EiffelSoftware.Runtime.ISE_RUNTIME.check_invariant((object)(texto), false);
-                _local24_73.Text = (string) (object) (_local24_75);
+                boton.Text = (string) (object) (cadena);
             }
             {
                 lista_botones[6] = (new global::System.Windows.Forms.Button());
@@ -345,13 +345,13 @@ namespace root_cluster {
                 lista_botones[6].Location = new global::System.Drawing.Point(88, 100);
             }
             {
-                global::System.Windows.Forms.Button _local24_80 = lista_botones[6];
+                global::System.Windows.Forms.Button boton = lista_botones[6];
                 global::EiffelSoftware.Library.Base.Kernel.String.Impl.String_8 texto = new global::EiffelSoftware.Library.Base.Kernel.String.Impl.String_8();
                 texto.MakeFromCil("6");
                 global::EiffelSoftware.Runtime.ISE_RUNTIME.check_invariant((object)(texto), true);
-                object _local24_82 = ((global::EiffelSoftware.Library.Base.Kernel.String.ReadableStringGeneral)texto).ToCil();
+                object cadena = ((global::EiffelSoftware.Library.Base.Kernel.String.ReadableStringGeneral)texto).ToCil();
                 global::EiffelSoftware.Runtime.ISE_RUNTIME.check_invariant((object)(texto), false);
-                _local24_80.Text = (string) (object) (_local24_82);
+                boton.Text = (string) (object) (cadena);
             }
             {
                 lista_botones[7] = (new global::System.Windows.Forms.Button());
@@ -360,13 +360,13 @@ namespace root_cluster {
                 lista_botones[7].Location = new global::System.Drawing.Point(8, 140);
             }
             {
-                global::System.Windows.Forms.Button _local24_87 = lista_botones[7];
+                global::System.Windows.Forms.Button boton = lista_botones[7];
                 global::EiffelSoftware.Library.Base.Kernel.String.Impl.String_8 texto = new global::EiffelSoftware.Library.Base.Kernel.String.Impl.String_8();
                 texto.MakeFromCil("7");
                 global::EiffelSoftware.Runtime.ISE_RUNTIME.check_invariant((object)(texto), true);
-                object _local24_89 = ((global::EiffelSoftware.Library.Base.Kernel.String.ReadableStringGeneral)texto).ToCil();
+                object cadena = ((global::EiffelSoftware.Library.Base.Kernel.String.ReadableStringGeneral)texto).ToCil();
                 global::EiffelSoftware.Runtime.ISE_RUNTIME.check_invariant((object)(texto), false);
-                _local24_87.Text = (string) (object) (_local24_89);
+                boton.Text = (string) (object) (cadena);
             }
             {
                 lista_botones[8] = (new global::System.Windows.Forms.Button());
@@ -375,13 +375,13 @@ namespace root_cluster {
                 lista_botones[8].Location = new global::System.Drawing.Point(48, 140);
             }
             {
-                global::System.Windows.Forms.Button _local24_94 = lista_botones[8];
+                global::System.Windows.Forms.Button boton = lista_botones[8];
                 global::EiffelSoftware.Library.Base.Kernel.String.Impl.String_8 texto = new global::EiffelSoftware.Library.Base.Kernel.String.Impl.String_8();
                 texto.MakeFromCil("8");
                 global::EiffelSoftware.Runtime.ISE_RUNTIME.check_invariant((object)(texto), true);
-                object _local24_96 = ((global::EiffelSoftware.Library.Base.Kernel.String.ReadableStringGeneral)texto).ToCil();
+                object cadena = ((global::EiffelSoftware.Library.Base.Kernel.String.ReadableStringGeneral)texto).ToCil();
                 global::EiffelSoftware.Runtime.ISE_RUNTIME.check_invariant((object)(texto), false);
-                _local24_94.Text = (string) (object) (_local24_96);
+                boton.Text = (string) (object) (cadena);
             }
             {
                 lista_botones[9] = (new global::System.Windows.Forms.Button());
@@ -390,13 +390,13 @@ namespace root_cluster {
                 lista_botones[9].Location = new global::System.Drawing.Point(88, 140);
             }
             {
-                global::System.Windows.Forms.Button _local24_101 = lista_botones[9];
+                global::System.Windows.Forms.Button boton = lista_botones[9];
                 global::EiffelSoftware.Library.Base.Kernel.String.Impl.String_8 texto = new global::EiffelSoftware.Library.Base.Kernel.String.Impl.String_8();
                 texto.MakeFromCil("9");
                 global::EiffelSoftware.Runtime.ISE_RUNTIME.check_invariant((object)(texto), true);
-                object _local24_103 = ((global::EiffelSoftware.Library.Base.Kernel.String.ReadableStringGeneral)texto).ToCil();
+                object cadena = ((global::EiffelSoftware.Library.Base.Kernel.String.ReadableStringGeneral)texto).ToCil();
                 global::EiffelSoftware.Runtime.ISE_RUNTIME.check_invariant((object)(texto), false);
-                _local24_101.Text = (string) (object) (_local24_103);
+                boton.Text = (string) (object) (cadena);
             }
             {
                 int i;
@@ -406,10 +406,10 @@ namespace root_cluster {
                     // Each 30-pixel button sits on the 40-pixel grid, which leaves a 10-pixel gap
                     // between buttons.
                     lista_botones[(i)].Size = new global::System.Drawing.Size(30, 30);
-                    global::System.Windows.Forms.Button _local24_108 = lista_botones[(i)];
+                    global::System.Windows.Forms.Button boton = lista_botones[(i)];
                     // Every digit button shares one handler, which reads the caption of the button
                     // that was clicked.
-                    _local24_108.Click += (new global::System.EventHandler(agregar_numero_a_text_box));
+                    boton.Click += (new global::System.EventHandler(agregar_numero_a_text_box));
                 }
             }
             {
@@ -421,13 +421,13 @@ namespace root_cluster {
                 lista_btns_operaciones[0].Location = new global::System.Drawing.Point(128, 60);
             }
             {
-                global::System.Windows.Forms.Button _local24_113 = lista_btns_operaciones[0];
+                global::System.Windows.Forms.Button boton = lista_btns_operaciones[0];
                 global::EiffelSoftware.Library.Base.Kernel.String.Impl.String_8 texto = new global::EiffelSoftware.Library.Base.Kernel.String.Impl.String_8();
                 texto.MakeFromCil("+");
                 global::EiffelSoftware.Runtime.ISE_RUNTIME.check_invariant((object)(texto), true);
-                object _local24_115 = ((global::EiffelSoftware.Library.Base.Kernel.String.ReadableStringGeneral)texto).ToCil();
+                object cadena = ((global::EiffelSoftware.Library.Base.Kernel.String.ReadableStringGeneral)texto).ToCil();
                 global::EiffelSoftware.Runtime.ISE_RUNTIME.check_invariant((object)(texto), false);
-                _local24_113.Text = (string) (object) (_local24_115);
+                boton.Text = (string) (object) (cadena);
             }
             {
                 lista_btns_operaciones[1] = (new global::System.Windows.Forms.Button());
@@ -436,13 +436,13 @@ namespace root_cluster {
                 lista_btns_operaciones[1].Location = new global::System.Drawing.Point(128, 100);
             }
             {
-                global::System.Windows.Forms.Button _local24_120 = lista_btns_operaciones[1];
+                global::System.Windows.Forms.Button boton = lista_btns_operaciones[1];
                 global::EiffelSoftware.Library.Base.Kernel.String.Impl.String_8 texto = new global::EiffelSoftware.Library.Base.Kernel.String.Impl.String_8();
                 texto.MakeFromCil("-");
                 global::EiffelSoftware.Runtime.ISE_RUNTIME.check_invariant((object)(texto), true);
-                object _local24_122 = ((global::EiffelSoftware.Library.Base.Kernel.String.ReadableStringGeneral)texto).ToCil();
+                object cadena = ((global::EiffelSoftware.Library.Base.Kernel.String.ReadableStringGeneral)texto).ToCil();
                 global::EiffelSoftware.Runtime.ISE_RUNTIME.check_invariant((object)(texto), false);
-                _local24_120.Text = (string) (object) (_local24_122);
+                boton.Text = (string) (object) (cadena);
             }
             {
                 lista_btns_operaciones[2] = (new global::System.Windows.Forms.Button());
@@ -451,13 +451,13 @@ namespace root_cluster {
                 lista_btns_operaciones[2].Location = new global::System.Drawing.Point(128, 140);
             }
             {
-                global::System.Windows.Forms.Button _local24_127 = lista_btns_operaciones[2];
+                global::System.Windows.Forms.Button boton = lista_btns_operaciones[2];
                 global::EiffelSoftware.Library.Base.Kernel.String.Impl.String_8 texto = new global::EiffelSoftware.Library.Base.Kernel.String.Impl.String_8();
                 texto.MakeFromCil("*");
                 global::EiffelSoftware.Runtime.ISE_RUNTIME.check_invariant((object)(texto), true);
-                object _local24_129 = ((global::EiffelSoftware.Library.Base.Kernel.String.ReadableStringGeneral)texto).ToCil();
+                object cadena = ((global::EiffelSoftware.Library.Base.Kernel.String.ReadableStringGeneral)texto).ToCil();
                 global::EiffelSoftware.Runtime.ISE_RUNTIME.check_invariant((object)(texto), false);
-                _local24_127.Text = (string) (object) (_local24_129);
+                boton.Text = (string) (object) (cadena);
             }
             {
                 lista_btns_operaciones[3] = (new global::System.Windows.Forms.Button());
@@ -466,21 +466,21 @@ namespace root_cluster {
                 lista_btns_operaciones[3].Location = new global::System.Drawing.Point(128, 180);
             }
             {
-                global::System.Windows.Forms.Button _local24_134 = lista_btns_operaciones[3];
+                global::System.Windows.Forms.Button boton = lista_btns_operaciones[3];
                 global::EiffelSoftware.Library.Base.Kernel.String.Impl.String_8 texto = new global::EiffelSoftware.Library.Base.Kernel.String.Impl.String_8();
                 texto.MakeFromCil("/");
                 global::EiffelSoftware.Runtime.ISE_RUNTIME.check_invariant((object)(texto), true);
-                object _local24_136 = ((global::EiffelSoftware.Library.Base.Kernel.String.ReadableStringGeneral)texto).ToCil();
+                object cadena = ((global::EiffelSoftware.Library.Base.Kernel.String.ReadableStringGeneral)texto).ToCil();
                 global::EiffelSoftware.Runtime.ISE_RUNTIME.check_invariant((object)(texto), false);
-                _local24_134.Text = (string) (object) (_local24_136);
+                boton.Text = (string) (object) (cadena);
             }
             {
                 int i;
                 // Like the digit loop, this one needs all four operator slots filled first.
                 for (i = 0; (i != lista_btns_operaciones.Length); i++) {
                     lista_btns_operaciones[(i)].Size = new global::System.Drawing.Size(30, 30);
-                    global::System.Windows.Forms.Button _local24_139 = lista_btns_operaciones[(i)];
-                    _local24_139.Click += (new global::System.EventHandler(agregar_simbolo_operacion));
+                    global::System.Windows.Forms.Button boton = lista_btns_operaciones[(i)];
+                    boton.Click += (new global::System.EventHandler(agregar_simbolo_operacion));
                 }
             }
             {
@@ -495,49 +495,49 @@ namespace root_cluster {
                 btn_igual.TabIndex = 1;
             }
             {
-                global::System.Windows.Forms.Button _local24_150 = btn_igual;
+                global::System.Windows.Forms.Button boton = btn_igual;
                 global::EiffelSoftware.Library.Base.Kernel.String.Impl.String_8 texto = new global::EiffelSoftware.Library.Base.Kernel.String.Impl.String_8();
                 texto.MakeFromCil("=");
                 global::EiffelSoftware.Runtime.ISE_RUNTIME.check_invariant((object)(texto), true);
-                object _local24_152 = ((global::EiffelSoftware.Library.Base.Kernel.String.ReadableStringGeneral)texto).ToCil();
+                object cadena = ((global::EiffelSoftware.Library.Base.Kernel.String.ReadableStringGeneral)texto).ToCil();
                 global::EiffelSoftware.Runtime.ISE_RUNTIME.check_invariant((object)(texto), false);
-                _local24_150.Text = (string) (object) (_local24_152);
+                boton.Text = (string) (object) (cadena);
             }
             {
-                global::System.Windows.Forms.Button _local24_155 =  btn_igual;
+                global::System.Windows.Forms.Button boton =  btn_igual;
                 // The equals button is wired to evaluate the expression that is in the box.
-                _local24_155.Click += (new global::System.EventHandler(realizar_operacion));
+                boton.Click += (new global::System.EventHandler(realizar_operacion));
             }
             {
-                global::System.Windows.Forms.Control.ControlCollection _local24_157 = Controls;
+                global::System.Windows.Forms.Control.ControlCollection controles = Controls;
                 // Controls are only shown once they are added to the form's collection. A button
                 // that is created but not added stays invisible.
-                _local24_157.Add(((global::System.Windows.Forms.Control) ((global::System.Windows.Forms.TextBox) txt_formula)));
+                controles.Add(((global::System.Windows.Forms.Control) ((global::System.Windows.Forms.TextBox) txt_formula)));
             }
             {
-                global::System.Windows.Forms.Control.ControlCollection _local24_160 = Controls;
-                _local24_160.Add(((global::System.Windows.Forms.Control) ((global::System.Windows.Forms.Label) lbl_formula)));
+                global::System.Windows.Forms.Control.ControlCollection controles = Controls;
+                controles.Add(((global::System.Windows.Forms.Control) ((global::System.Windows.Forms.Label) lbl_formula)));
             }
             {
-                global::System.Windows.Forms.Control.ControlCollection _local24_163 = Controls;
-                _local24_163.Add(((global::System.Windows.Forms.Control) ((global::System.Windows.Forms.Button) btn_igual)));
+                global::System.Windows.Forms.Control.ControlCollection controles = Controls;
+                controles.Add(((global::System.Windows.Forms.Control) ((global::System.Windows.Forms.Button) btn_igual)));
             }
             {
-                global::System.Windows.Forms.Control.ControlCollection _local24_166 = Controls;
-                _local24_166.Add(((global::System.Windows.Forms.Control) ((global::System.Windows.Forms.Button) btn_borrar)));
+                global::System.Windows.Forms.Control.ControlCollection controles = Controls;
+                controles.Add(((global::System.Windows.Forms.Control) ((global::System.Windows.Forms.Button) btn_borrar)));
             }
             {
                 int i;
                 for (i = 0; (i != lista_botones.Length); i++) {
-                    global::System.Windows.Forms.Control.ControlCollection _local24_169 = Controls;
-                    _local24_169.Add(((global::System.Windows.Forms.Control) ((global::System.Windows.Forms.Button) lista_botones[(i)])));
+                    global::System.Windows.Forms.Control.ControlCollection controles = Controls;
+                    controles.Add(((global::System.Windows.Forms.Control) ((global::System.Windows.Forms.Button) lista_botones[(i)])));
                 }
             }
             {
                 int i;
                 for (i = 0; (i != lista_btns_operaciones.Length); i++) {
-                    global::System.Windows.Forms.Control.ControlCollection _local24_172 = Controls;
-                    _local24_172.Add(((global::System.Windows.Forms.Control) ((global::System.Windows.Forms.Button) lista_btns_operaciones[(i)])));
+                    global::System.Windows.Forms.Control.ControlCollection controles = Controls;
+                    controles.Add(((global::System.Windows.Forms.Control) ((global::System.Windows.Forms.Button) lista_btns_operaciones[(i)])));
                 }
             }
             global::EiffelSoftware.Runtime.ISE_RUNTIME.restore_supplier_precondition(saved_precondition); return;
